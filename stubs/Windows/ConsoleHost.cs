@@ -1,0 +1,212 @@
+// UWP platform stand-in: the window on a console. It prints the visible element tree and takes the user's input lines.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Threading;
+using Windows.System;
+using Windows.UI.Core;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+
+namespace Windows.UI.Xaml
+{
+    /// <summary>
+    /// Input lines: tap NAME-OR-TEXT, key VIRTUALKEY, text NAME VALUE, select NAME INDEX, size WIDTH HEIGHT, back,
+    /// quit; any other line goes to BoardInput (the game board).
+    /// </summary>
+    public static class ConsoleHost
+    {
+        /// <summary>
+        /// Takes the input lines the window does not know; true when the line was understood.
+        /// </summary>
+        public static Func<string, bool> BoardInput { get; set; }
+
+        private static UIElement _focused;
+
+        /// <summary>
+        /// Prints the window after the start and after each input line read, until quit or the end of the input.
+        /// </summary>
+        internal static void Run(TextReader input, TextWriter output)
+        {
+            var dispatcher = Window.Current.Dispatcher;
+            var lines = new Queue<string>();
+            var reader = new Thread(() =>
+            {
+                string line;
+                do
+                {
+                    line = input.ReadLine();
+                    lock (lines)
+                        lines.Enqueue(line);
+                    dispatcher.Enqueue(() => { });
+                }
+                while (line != null);
+            }) { IsBackground = true };
+            output.Write(Print());
+            reader.Start();
+            while (true)
+            {
+                dispatcher.WaitForWork(Timeout.InfiniteTimeSpan);
+                RunPending(output);
+                string next = null;
+                var has = false;
+                lock (lines)
+                {
+                    if (lines.Count > 0)
+                    {
+                        next = lines.Dequeue();
+                        has = true;
+                    }
+                }
+                if (!has)
+                    continue;
+                if (next == null || next.Trim() == "quit")
+                    return;
+                output.WriteLine("> " + next);
+                try
+                {
+                    Handle(next);
+                    RunPending(output);
+                }
+                catch (Exception ex)
+                {
+                    output.WriteLine("error: " + ex.Message);
+                }
+                output.Write(Print());
+            }
+        }
+
+        private static void RunPending(TextWriter output)
+        {
+            var dispatcher = Window.Current.Dispatcher;
+            while (true)
+            {
+                try
+                {
+                    if (!dispatcher.RunOne())
+                        return;
+                }
+                catch (Exception ex)
+                {
+                    output.WriteLine("error: " + ex);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Takes one input line as the user's and runs the work it causes; false for quit.
+        /// </summary>
+        public static bool HandleLine(string line)
+        {
+            if (line.Trim() == "quit")
+                return false;
+            Handle(line);
+            Window.Current.Dispatcher.ProcessEvents(CoreProcessEventsOption.ProcessAllIfPresent);
+            return true;
+        }
+
+        private static void Handle(string line)
+        {
+            var parts = line.Trim().Split(new[] { ' ' }, 2);
+            var command = parts[0];
+            var argument = parts.Length > 1 ? parts[1].Trim() : "";
+            switch (command)
+            {
+                case "tap":
+                    var tapped = Find(argument) ?? throw new ArgumentException("nothing to tap: " + argument);
+                    _focused = tapped;
+                    tapped.RaiseTap();
+                    break;
+                case "key":
+                    var key = (VirtualKey)Enum.Parse(typeof(VirtualKey), argument, true);
+                    if (!Window.Current.CoreWindow.RaiseKey(key))
+                        (_focused != null && _focused.IsLive ? _focused : Window.Current.Content)?.RaiseKey(key);
+                    break;
+                case "text":
+                    var nameAndValue = argument.Split(new[] { ' ' }, 2);
+                    var box = Find(nameAndValue[0]) as TextBox ?? throw new ArgumentException("no text box " + nameAndValue[0]);
+                    _focused = box;
+                    box.Text = nameAndValue.Length > 1 ? nameAndValue[1] : "";
+                    box.RaiseFocus(false);
+                    break;
+                case "select":
+                    var nameAndIndex = argument.Split(' ');
+                    var selector = Find(nameAndIndex[0]) as Selector ?? throw new ArgumentException("no list " + nameAndIndex[0]);
+                    selector.SelectedIndex = int.Parse(nameAndIndex[1]);
+                    break;
+                case "size":
+                    var size = argument.Split(' ');
+                    Window.Current.Resize(double.Parse(size[0]), double.Parse(size[1]));
+                    break;
+                case "back":
+                    if (!SystemNavigationManager.GetForCurrentView().RaiseBackRequested())
+                        Window.Current.CoreWindow.RaiseKey(VirtualKey.Back);
+                    break;
+                default:
+                    if (BoardInput?.Invoke(line.Trim()) != true)
+                        throw new ArgumentException("unknown input: " + line.Trim());
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// The first visible element, popups first, whose name or text is the one given.
+        /// </summary>
+        public static UIElement Find(string nameOrText)
+        {
+            var visible = Roots().SelectMany(Visible).ToList();
+            return visible.FirstOrDefault(e => (e as FrameworkElement)?.Name == nameOrText)
+                   ?? visible.LastOrDefault(e => e.DisplayText == nameOrText);
+        }
+
+        /// <summary>
+        /// The window as the user sees it: each visible element with its type, name and text, open popups last.
+        /// </summary>
+        public static string Print()
+        {
+            var text = new StringBuilder();
+            foreach (var root in Roots().Reverse())
+            {
+                if (root is Popup)
+                    text.AppendLine("Popup");
+                Print(root, root is Popup ? 1 : 0, text);
+            }
+            return text.ToString();
+        }
+
+        private static IEnumerable<UIElement> Roots()
+        {
+            var popups = Popup.OpenPopups.Cast<UIElement>().Reverse().ToList();
+            return Window.Current.Content == null ? popups : popups.Concat(new[] { Window.Current.Content });
+        }
+
+        private static IEnumerable<UIElement> Visible(UIElement element)
+        {
+            if (element.Visibility == Visibility.Collapsed)
+                yield break;
+            yield return element;
+            foreach (var child in element.VisualChildren)
+            {
+                foreach (var descendant in Visible(child))
+                    yield return descendant;
+            }
+        }
+
+        private static void Print(UIElement element, int depth, StringBuilder text)
+        {
+            if (element.Visibility == Visibility.Collapsed)
+                return;
+            text.Append(' ', depth * 2).Append(element.GetType().Name);
+            var name = (element as FrameworkElement)?.Name;
+            if (!string.IsNullOrEmpty(name))
+                text.Append(" #").Append(name);
+            if (!string.IsNullOrEmpty(element.DisplayText))
+                text.Append(" \"").Append(element.DisplayText).Append('"');
+            text.AppendLine();
+            foreach (var child in element.VisualChildren)
+                Print(child, depth + 1, text);
+        }
+    }
+}

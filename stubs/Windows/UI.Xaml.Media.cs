@@ -1,0 +1,246 @@
+// UWP platform stand-in: Windows.UI.Xaml.Media (brushes, images, transforms, the visual tree helper), .Media.Imaging,
+// .Media.Animation (storyboards complete at once) and .Input (the pointer, tap and key event arguments).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Windows.Foundation;
+using Windows.UI.Xaml.Markup;
+
+namespace Windows.UI.Xaml.Media
+{
+    public class Brush : DependencyObject
+    {
+        public double Opacity { get; set; } = 1;
+    }
+
+    public class SolidColorBrush : Brush
+    {
+        public SolidColorBrush()
+        {
+        }
+
+        public SolidColorBrush(Color color)
+        {
+            Color = color;
+        }
+
+        public Color Color { get; set; }
+
+        public override string ToString() => Color.ToString();
+    }
+
+    public class ImageSource : DependencyObject
+    {
+    }
+
+    public class FontFamily
+    {
+        public FontFamily(string familyName)
+        {
+            Source = familyName;
+        }
+
+        public string Source { get; }
+    }
+
+    public enum Stretch
+    {
+        None,
+        Fill,
+        Uniform,
+        UniformToFill
+    }
+
+    public class Transform : DependencyObject
+    {
+    }
+
+    public sealed class ScaleTransform : Transform
+    {
+        public double ScaleX { get; set; } = 1;
+        public double ScaleY { get; set; } = 1;
+        public double CenterX { get; set; }
+        public double CenterY { get; set; }
+    }
+
+    public sealed class TranslateTransform : Transform
+    {
+        public double X { get; set; }
+        public double Y { get; set; }
+    }
+
+    public sealed class CompositeTransform : Transform
+    {
+        public double ScaleX { get; set; } = 1;
+        public double ScaleY { get; set; } = 1;
+        public double TranslateX { get; set; }
+        public double TranslateY { get; set; }
+        public double Rotation { get; set; }
+    }
+
+    public static class VisualTreeHelper
+    {
+        public static DependencyObject GetParent(DependencyObject reference) => (reference as UIElement)?.VisualParent;
+
+        public static int GetChildrenCount(DependencyObject reference) => (reference as UIElement)?.VisualChildren.Count() ?? 0;
+
+        public static DependencyObject GetChild(DependencyObject reference, int childIndex) =>
+            ((UIElement)reference).VisualChildren.ElementAt(childIndex);
+
+        public static IReadOnlyList<Controls.Primitives.Popup> GetOpenPopups(Window window) => Controls.Primitives.Popup.OpenPopups.ToList();
+    }
+}
+
+namespace Windows.UI.Xaml.Media.Imaging
+{
+    public class BitmapSource : ImageSource
+    {
+        public int PixelWidth { get; protected set; }
+        public int PixelHeight { get; protected set; }
+    }
+
+    public sealed class BitmapImage : BitmapSource
+    {
+        public BitmapImage()
+        {
+        }
+
+        public BitmapImage(Uri uriSource)
+        {
+            UriSource = uriSource;
+        }
+
+        public Uri UriSource { get; set; }
+
+        public event RoutedEventHandler ImageOpened;
+        public event ExceptionRoutedEventHandler ImageFailed;
+
+        public override string ToString() => UriSource?.ToString();
+    }
+}
+
+namespace Windows.UI.Xaml.Media.Animation
+{
+    public enum FillBehavior
+    {
+        HoldEnd,
+        Stop
+    }
+
+    public enum ClockState
+    {
+        Active,
+        Filling,
+        Stopped
+    }
+
+    public struct RepeatBehavior
+    {
+        public static RepeatBehavior Forever => new RepeatBehavior { IsForever = true };
+
+        public bool IsForever { get; private set; }
+    }
+
+    public class Timeline : DependencyObject
+    {
+        public static readonly DependencyProperty TargetNameProperty =
+            DependencyProperty.RegisterAttached("TargetName", typeof(string), typeof(Timeline), new PropertyMetadata(null));
+        public static readonly DependencyProperty TargetPropertyProperty =
+            DependencyProperty.RegisterAttached("TargetProperty", typeof(string), typeof(Timeline), new PropertyMetadata(null));
+
+        public Duration Duration { get; set; }
+        public TimeSpan? BeginTime { get; set; }
+        public bool AutoReverse { get; set; }
+        public FillBehavior FillBehavior { get; set; }
+        public RepeatBehavior RepeatBehavior { get; set; }
+        public string Name { get; set; }
+
+        public event EventHandler<object> Completed;
+
+        internal void RaiseCompleted() => Completed?.Invoke(this, null);
+    }
+
+    public sealed class DoubleAnimation : Timeline
+    {
+        public double? From { get; set; }
+        public double? To { get; set; }
+        public double? By { get; set; }
+        public bool EnableDependentAnimation { get; set; }
+    }
+
+    /// <summary>
+    /// There is nothing to animate: a storyboard that begins is at its end at once, and Completed is raised on the UI
+    /// thread.
+    /// </summary>
+    [ContentProperty(Name = "Children")]
+    public sealed class Storyboard : Timeline
+    {
+        public IList<Timeline> Children { get; } = new List<Timeline>();
+        public ClockState State { get; private set; } = ClockState.Stopped;
+
+        public static string GetTargetName(Timeline element) => (string)element.GetValue(TargetNameProperty);
+        public static void SetTargetName(Timeline element, string name) => element.SetValue(TargetNameProperty, name);
+        public static string GetTargetProperty(Timeline element) => (string)element.GetValue(TargetPropertyProperty);
+        public static void SetTargetProperty(Timeline element, string path) => element.SetValue(TargetPropertyProperty, path);
+
+        public static void SetTarget(Timeline timeline, DependencyObject target)
+        {
+        }
+
+        public void Begin()
+        {
+            State = ClockState.Filling;
+            Window.Current.Dispatcher.Enqueue(() =>
+            {
+                if (State != ClockState.Filling)
+                    return;
+                foreach (var child in Children)
+                    child.RaiseCompleted();
+                RaiseCompleted();
+            });
+        }
+
+        public void Stop() => State = ClockState.Stopped;
+
+        public void Pause()
+        {
+        }
+
+        public void Resume()
+        {
+        }
+
+        public void SkipToFill()
+        {
+        }
+
+        public ClockState GetCurrentState() => State;
+    }
+}
+
+namespace Windows.UI.Xaml.Input
+{
+    public delegate void TappedEventHandler(object sender, TappedRoutedEventArgs e);
+
+    public delegate void PointerEventHandler(object sender, PointerRoutedEventArgs e);
+
+    public delegate void KeyEventHandler(object sender, KeyRoutedEventArgs e);
+
+    public sealed class TappedRoutedEventArgs : RoutedEventArgs
+    {
+        public bool Handled { get; set; }
+
+        public Point GetPosition(UIElement relativeTo) => new Point();
+    }
+
+    public sealed class PointerRoutedEventArgs : RoutedEventArgs
+    {
+        public bool Handled { get; set; }
+    }
+
+    public sealed class KeyRoutedEventArgs : RoutedEventArgs
+    {
+        public Windows.System.VirtualKey Key { get; internal set; }
+        public bool Handled { get; set; }
+    }
+}
