@@ -667,6 +667,17 @@ namespace Windows.UI.Xaml.Controls
         }
     }
 
+    public class DataTemplateSelector
+    {
+        public DataTemplate SelectTemplate(object item, DependencyObject container) => SelectTemplateCore(item, container);
+
+        public DataTemplate SelectTemplate(object item) => SelectTemplateCore(item);
+
+        protected virtual DataTemplate SelectTemplateCore(object item, DependencyObject container) => SelectTemplateCore(item);
+
+        protected virtual DataTemplate SelectTemplateCore(object item) => null;
+    }
+
     public sealed class ItemsPanelTemplate : FrameworkTemplate
     {
     }

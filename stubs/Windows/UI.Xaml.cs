@@ -722,17 +722,6 @@ namespace Windows.UI.Xaml
         public DependencyObject LoadContent() => Factory?.Invoke() as DependencyObject;
     }
 
-    public class DataTemplateSelector
-    {
-        public DataTemplate SelectTemplate(object item, DependencyObject container) => SelectTemplateCore(item, container);
-
-        public DataTemplate SelectTemplate(object item) => SelectTemplateCore(item);
-
-        protected virtual DataTemplate SelectTemplateCore(object item, DependencyObject container) => SelectTemplateCore(item);
-
-        protected virtual DataTemplate SelectTemplateCore(object item) => null;
-    }
-
     public sealed class DispatcherTimer
     {
         public TimeSpan Interval { get; set; }

@@ -134,7 +134,8 @@ namespace XamlCompiler
             sb.AppendLine("    public global::Windows.UI.Xaml.Markup.IXamlType GetXamlType(global::System.Type type) => Provider.GetXamlTypeByType(type);");
             sb.AppendLine("    public global::Windows.UI.Xaml.Markup.IXamlType GetXamlType(string fullName) => Provider.GetXamlTypeByName(fullName);");
             sb.AppendLine("    public global::Windows.UI.Xaml.Markup.XmlnsDefinition[] GetXmlnsDefinitions() => new global::Windows.UI.Xaml.Markup.XmlnsDefinition[0];");
-            sb.Replace("partial class " + className + " : ", "partial class " + className + " : global::Windows.UI.Xaml.Markup.IXamlMetadataProvider, ");
+            var text = sb.ToString();
+            sb.Insert(text.IndexOf('\n', text.IndexOf("partial class " + className + " : ")), ", global::Windows.UI.Xaml.Markup.IXamlMetadataProvider");
         }
 
         private static bool InsideTemplate(XElement element, XElement root)
