@@ -608,7 +608,7 @@ namespace Windows.UI.Xaml
                 return;
             _effectiveDataContext = value;
             DataContextChanged?.Invoke(this, new DataContextChangedEventArgs { NewValue = value });
-            foreach (var binding in _bindings)
+            foreach (var binding in _bindings.Where(b => !b.HasSource))
                 binding.Update();
             foreach (var child in VisualChildren.OfType<FrameworkElement>().ToList())
                 child.UpdateDataContext();
