@@ -1,3 +1,4 @@
+using Torrarex.Win10.Core.Audio;
 using Windows.UI.Xaml.Controls;
 
 namespace Torrarex.Solitaire
@@ -10,6 +11,14 @@ namespace Torrarex.Solitaire
         public HostPage()
         {
             this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// Gives the audio manager the sounds every page uses, kept on this page.
+        /// </summary>
+        public void RegisterCommonSounds(AudioManager audioManager)
+        {
+            audioManager.RegisterSound(nameof(CommonSounds.ButtonClick), ButtonClick);
         }
     }
 }

@@ -6,3 +6,27 @@ namespace Torrarex.Win10.Core.Extensions
 namespace Torrarex.Win10.Core.Helpers
 {
 }
+
+namespace Torrarex.Win10.Core.UserInterface
+{
+}
+
+namespace Torrarex.Win10.Core.Utils.Logger
+{
+}
+
+namespace Torrarex.Win10.Core.Popup.Types
+{
+}
+
+namespace Torrarex.Win10.Core.ModelParameters
+{
+}
+
+namespace Torrarex.Win10.Core.Services.IAPManager.Base
+{
+}
+
+namespace Torrarex.Win10.Core.Services.SoundsManager.Base
+{
+}
