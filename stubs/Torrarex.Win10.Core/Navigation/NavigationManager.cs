@@ -21,13 +21,12 @@ namespace Torrarex.Win10.Core.Navigation
     {
         private readonly Frame _xamlFrame;
         private readonly Frame _gameFrame;
-        private readonly IPreloaderService _preloader;
 
+        /// <param name="preloader">The app's preloader; showing and hiding it is left to the pages.</param>
         public NavigationManager(Frame xamlFrame, Frame gameFrame, IPreloaderService preloader, KeyboardProcessor keyboard)
         {
             _xamlFrame = xamlFrame;
             _gameFrame = gameFrame;
-            _preloader = preloader;
             _xamlFrame.Navigated += (sender, e) => Navigated?.Invoke(this, e);
             if (keyboard != null)
                 keyboard.KeyPressed += OnKeyPressed;
@@ -41,11 +40,7 @@ namespace Torrarex.Win10.Core.Navigation
 
         public void Navigate(Type pageType) => Navigate(pageType, null);
 
-        public void Navigate(Type pageType, object parameter) => UITask.Run(() =>
-        {
-            _preloader?.Hide();
-            _xamlFrame.Navigate(pageType, parameter);
-        });
+        public void Navigate(Type pageType, object parameter) => UITask.Run(() => _xamlFrame.Navigate(pageType, parameter));
 
         public void GoBack(Type pageType) => UITask.Run(() =>
         {
