@@ -15,10 +15,6 @@ namespace Torrarex.Win10.Core.Utils.Logger
 {
 }
 
-namespace Torrarex.Win10.Core.Popup.Types
-{
-}
-
 namespace Torrarex.Win10.Core.ModelParameters
 {
 }
