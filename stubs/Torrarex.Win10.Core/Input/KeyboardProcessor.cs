@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Windows.Foundation;
 using Windows.System;
 using Windows.UI.Core;
 using Windows.UI.Xaml;
@@ -49,18 +48,6 @@ namespace Torrarex.Win10.Core.Input
         public event EventHandler<KeyPressedEventArgs> KeyPressed;
 
         public bool Enabled { get; set; } = true;
-
-        /// <summary>
-        /// True while an inhibitor holds the keyboard.
-        /// </summary>
-        public bool IsInhibited
-        {
-            get
-            {
-                lock (_inhibitors)
-                    return _inhibitors.Keys.Any(IsHolding);
-            }
-        }
 
         public void DisableKey(VirtualKey key)
         {
@@ -116,6 +103,15 @@ namespace Torrarex.Win10.Core.Input
                     break;
             }
             return args.Handled;
+        }
+
+        private bool IsInhibited
+        {
+            get
+            {
+                lock (_inhibitors)
+                    return _inhibitors.Keys.Any(IsHolding);
+            }
         }
 
         private static bool IsHolding(object inhibitor)

@@ -20,8 +20,6 @@ namespace Torrarex.Win10.Core.Threading
             application.Resuming += (sender, e) => Running.Set();
         }
 
-        public static bool IsSuspended => !Running.IsSet;
-
         /// <summary>
         /// Blocks the calling thread while the app is suspended; returns at once otherwise.
         /// </summary>

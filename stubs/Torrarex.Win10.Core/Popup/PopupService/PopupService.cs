@@ -42,7 +42,7 @@ namespace Torrarex.Win10.Core.Popup.PopupService
     /// </summary>
     public class PopupService : IPopupService
     {
-        public const string ClosedReason = "Closed";
+        private const string ClosedReason = "Closed";
 
         private readonly ServiceMode _mode;
         private readonly AudioManager _audioManager;
