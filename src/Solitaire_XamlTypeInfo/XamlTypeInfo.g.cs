@@ -303,11 +303,11 @@ namespace Torrarex.Solitaire.Solitaire_XamlTypeInfo
         }
         private object get_131_HostPage_XamlFrame(object instance)
         {
-            return ((global::HostPage)instance).XamlFrame;
+            return ((global::Torrarex.Solitaire.HostPage)instance).XamlFrame;
         }
         private object get_132_HostPage_GameFrame(object instance)
         {
-            return ((global::HostPage)instance).GameFrame;
+            return ((global::Torrarex.Solitaire.HostPage)instance).GameFrame;
         }
         private object get_133_Header_Content(object instance)
         {

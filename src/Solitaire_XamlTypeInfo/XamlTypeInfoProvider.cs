@@ -87,21 +87,21 @@ namespace Torrarex.Solitaire.Solitaire_XamlTypeInfo
         }
         
         /// <summary>
-        /// ViewModelLocator is declared in the global namespace, so it is created here without any
-        /// namespace qualifier.
+        /// ViewModelLocator is declared in the Torrarex.Solitaire namespace, so it is created here with
+        /// that namespace qualifier.
         /// </summary>
         private object Activate_14_ViewModelLocator()
         {
-            return new global::ViewModelLocator();
+            return new global::Torrarex.Solitaire.ViewModelLocator();
         }
         
         /// <summary>
-        /// ServiceLocator is also declared in the global namespace. Each call returns a new
+        /// ServiceLocator is also declared in the Torrarex.Solitaire namespace. Each call returns a new
         /// instance rather than a shared one.
         /// </summary>
         private object Activate_18_ServiceLocator()
         {
-            return new global::ServiceLocator();
+            return new global::Torrarex.Solitaire.ServiceLocator();
         }
         
         private object Activate_29_StatisticPageViewModel()
@@ -150,11 +150,11 @@ namespace Torrarex.Solitaire.Solitaire_XamlTypeInfo
         }
         
         /// <summary>
-        /// HostPage lives in the global namespace, like the two locators above.
+        /// HostPage lives in the Torrarex.Solitaire namespace, like the two locators above.
         /// </summary>
         private object Activate_87_HostPage()
         {
-            return new global::HostPage();
+            return new global::Torrarex.Solitaire.HostPage();
         }
         
         private object Activate_90_Header()
