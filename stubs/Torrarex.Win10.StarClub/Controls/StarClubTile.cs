@@ -58,7 +58,8 @@ namespace Torrarex.Win10.StarClub.Controls
         {
             _title.Text = Title ?? "";
             _stars.Text = StarsEarned + " stars";
-            _collections.Text = (CollectionsCompletedTitle + " " + CollectionsCompleted).Trim();
+            _collections.Text = CollectionsCompletedTitle + " " + CollectionsCompleted;
+            _collections.Visibility = CollectionsCompletedTitle == null ? Visibility.Collapsed : Visibility.Visible;
             _sticker.Text = StickerText ?? "";
             _sticker.Visibility = IsNewBadge ? Visibility.Visible : Visibility.Collapsed;
         }
