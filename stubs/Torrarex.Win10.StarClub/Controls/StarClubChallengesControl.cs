@@ -1,11 +1,16 @@
 // Replacement of the maker's Star Club library (Torrarex.Win10.StarClub.Controls): the challenges of the active pack as buttons.
 using System;
 using Torrarex.Win10.StarClub.ViewModels;
+using Windows.UI.Xaml.Controls;
 
 namespace Torrarex.Win10.StarClub.Controls
 {
     public class StarClubChallengesControl : StarClubItemsControl
     {
+        public MediaElement RibbonFallSound { get; set; }
+
+        public MediaElement CollectedStarsSound { get; set; }
+
         protected override Type ViewModelType => typeof(StarClubChallengesControlViewModel);
 
         protected override void Fill(object viewModel)

@@ -1,11 +1,16 @@
 // Replacement of the maker's Star Club library (Torrarex.Win10.StarClub.Controls): the worlds, open ones as buttons and locked ones as LockedWorldItem.
 using System;
 using Torrarex.Win10.StarClub.ViewModels;
+using Windows.UI.Xaml.Controls;
 
 namespace Torrarex.Win10.StarClub.Controls
 {
     public class StarClubCollectionsControl : StarClubItemsControl
     {
+        public MediaElement CrownAppearanceSound { get; set; }
+
+        public MediaElement UnlockingSound { get; set; }
+
         protected override Type ViewModelType => typeof(StartClubCollectionsControlViewModel);
 
         protected override void Fill(object viewModel)

@@ -14,28 +14,55 @@ namespace Torrarex.Win10.StarClub.Controls
     }
 
     /// <summary>
+    /// The base of the club's controls, whose element tree is built in code.
+    /// </summary>
+    public abstract class CustomControlPrimitive : UserControl
+    {
+        /// <summary>
+        /// True once the control's element tree is there.
+        /// </summary>
+        public bool IsTemplateApplied => Content != null;
+    }
+
+    /// <summary>
     /// Shows the items of a view model as tappable buttons: the view model is the DataContext, or the DataContext's
     /// property of the view model's type; the list is rebuilt whenever the view model reports a change.
     /// </summary>
-    public abstract class StarClubItemsControl : UserControl
+    public abstract class StarClubItemsControl : CustomControlPrimitive
     {
         private readonly StackPanel _items = new StackPanel();
         private INotifyPropertyChanged _viewModel;
+        private Grid _root;
 
         protected StarClubItemsControl()
         {
             AnimationRoot = new Grid();
-            AnimationRoot.Children.Add(_items);
-            Content = AnimationRoot;
             DataContextChanged += (sender, e) => Attach(e.NewValue);
         }
 
         /// <summary>
-        /// The control's root element.
+        /// The control's root element, which holds the items.
         /// </summary>
-        public Grid AnimationRoot { get; }
+        public Grid AnimationRoot
+        {
+            get => _root;
+            set
+            {
+                _root?.Children.Remove(_items);
+                _root = value;
+                _root.Children.Add(_items);
+                Content = _root;
+            }
+        }
 
         public IHeaderControl HeaderMenu { get; set; }
+
+        /// <summary>
+        /// The page's scroll viewer around the control.
+        /// </summary>
+        public ScrollViewer ScrollViewer { get; set; }
+
+        public ItemsPanelTemplate ItemsPanel { get; set; }
 
         protected abstract Type ViewModelType { get; }
 

@@ -9,7 +9,7 @@ namespace Torrarex.Win10.StarClub.Controls
     /// <summary>
     /// Tapping the tile runs Command with CommandParameter.
     /// </summary>
-    public class StarClubTile : UserControl
+    public class StarClubTile : CustomControlPrimitive
     {
         public static readonly DependencyProperty TitleProperty = Register("Title", typeof(string));
         public static readonly DependencyProperty StarsEarnedProperty = Register("StarsEarned", typeof(int));
