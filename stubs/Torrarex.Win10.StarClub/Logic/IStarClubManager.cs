@@ -47,7 +47,8 @@ namespace Torrarex.Win10.StarClub.Logic
         event EventHandler<StarClubChallengeEventArgs> ChallengeSelected;
 
         /// <summary>
-        /// Loads the worlds from the manifest and the user's progress, once; false when the manifest has no Star Club.
+        /// Loads the worlds from the manifest and the user's progress, once; false when the manifest
+        /// cannot be read or has no Star Club.
         /// </summary>
         Task<bool> InitializeAsync();
 

@@ -2,6 +2,7 @@
 using System;
 using System.Globalization;
 using System.Linq;
+using System.Text.Json;
 using System.Threading.Tasks;
 using Torrarex.Win10.Core.Errors;
 using Torrarex.Win10.Core.Navigation;
@@ -89,7 +90,16 @@ namespace Torrarex.Win10.StarClub.Logic
 
         private async Task<bool> LoadAsync()
         {
-            var section = await _globalStorage.GetSection(ManifestSection);
+            JsonElement? section;
+            try
+            {
+                section = await _globalStorage.GetSection(ManifestSection);
+            }
+            catch (InvalidOperationException)
+            {
+                // The manifest could not be read (offline): the club is not there this time.
+                return false;
+            }
             if (section == null)
                 return false;
             WorldsSettingsService.Load(section.Value);

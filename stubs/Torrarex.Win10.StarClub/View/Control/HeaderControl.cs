@@ -6,6 +6,7 @@ using Torrarex.Win10.Core.Audio;
 using Torrarex.Win10.StarClub.Logic;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Data;
 
 namespace Torrarex.Win10.StarClub.View.Control
 {
@@ -32,6 +33,8 @@ namespace Torrarex.Win10.StarClub.View.Control
             panel.Children.Add(_header);
             panel.Children.Add(star);
             Content = panel;
+            // The title is the page view model's Header (the club, world or pack name).
+            SetBinding(HeadderTextProperty, new Binding { Path = new PropertyPath("Header") });
             _back.Click += (sender, e) =>
             {
                 _audioManager?.PlaySound(CommonSounds.ButtonClick);
