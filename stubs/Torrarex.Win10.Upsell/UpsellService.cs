@@ -26,12 +26,11 @@ namespace Torrarex.Win10.Upsell
         public const string ManifestSection = "Upsell";
 
         private readonly IGlobalStorage _globalStorage;
-        private readonly ICoreExceptionHelper _exceptionHelper;
 
+        /// <param name="exceptionHelper">Not needed: a manifest that cannot be read gives no offers, not an error.</param>
         public UpsellService(IGlobalStorage globalStorage, ICoreExceptionHelper exceptionHelper)
         {
             _globalStorage = globalStorage;
-            _exceptionHelper = exceptionHelper;
         }
 
         /// <summary>The offers; none when the manifest has none or cannot be read (offline).</summary>
