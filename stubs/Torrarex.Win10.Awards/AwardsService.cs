@@ -56,13 +56,20 @@ namespace Torrarex.Win10.Awards
             _starClubStatistic = new StarClub.Statistic.Statistic(starClubManager);
             _rules = new List<(string, string, string, Func<bool>)>
             {
-                ("KlondikeWin", "Klondike Winner", "Win a Klondike game", () => Sum<KlondikeStatistic>(KlondikeModes, s => s.GamesWon.Value) >= 1),
-                ("SpiderWin", "Spider Winner", "Win a Spider game", () => Sum<SpiderStatistic>(SpiderModes, s => s.GamesWon.Value) >= 1),
-                ("FreeCellWin", "FreeCell Winner", "Win a FreeCell game", () => Sum<FreeCellStatistic>(new[] { "FreeCell" }, s => s.GamesWon.Value) >= 1),
-                ("PyramidBoard", "Pyramid Climber", "Clear a Pyramid board", () => Sum<PyramidStatistic>(PyramidModes, s => s.BoardsCleared.Value) >= 1),
-                ("TriPeaksBoard", "Peak Clearer", "Clear a TriPeaks board", () => Sum<TriPeakStatistic>(new[] { "TriPeaks" }, s => s.BoardsCleared.Value) >= 1),
-                ("DailyChallenge", "Daily Challenger", "Complete a daily challenge", () => _dcStatistic.Complete >= 1),
-                ("StarClubStars", "Star Collector", "Earn 10 stars in the Star Club", () => _starClubStatistic.TotalStars >= 10)
+                ("KlondikeWin", "Klondike Winner", "Win a Klondike game",
+                    () => Sum<KlondikeStatistic>(KlondikeModes, s => s.GamesWon.Value) >= 1),
+                ("SpiderWin", "Spider Winner", "Win a Spider game",
+                    () => Sum<SpiderStatistic>(SpiderModes, s => s.GamesWon.Value) >= 1),
+                ("FreeCellWin", "FreeCell Winner", "Win a FreeCell game",
+                    () => Sum<FreeCellStatistic>(new[] { "FreeCell" }, s => s.GamesWon.Value) >= 1),
+                ("PyramidBoard", "Pyramid Climber", "Clear a Pyramid board",
+                    () => Sum<PyramidStatistic>(PyramidModes, s => s.BoardsCleared.Value) >= 1),
+                ("TriPeaksBoard", "Peak Clearer", "Clear a TriPeaks board",
+                    () => Sum<TriPeakStatistic>(new[] { "TriPeaks" }, s => s.BoardsCleared.Value) >= 1),
+                ("DailyChallenge", "Daily Challenger", "Complete a daily challenge",
+                    () => _dcStatistic.Complete >= 1),
+                ("StarClubStars", "Star Collector", "Earn 10 stars in the Star Club",
+                    () => _starClubStatistic.TotalStars >= 10)
             };
         }
 

@@ -98,9 +98,8 @@ namespace Torrarex.Win10.News.Services
             if (LockShow || _popup != null)
                 return;
             var item = _items.FirstOrDefault(i => !_seen.Contains(i.Id)) ?? _items.FirstOrDefault();
-            var popup = _popup = item != null
-                ? new NewsPopup(_popupService, item.Title, item.Text)
-                : new NewsPopup(_popupService, "News", _failed ? "The news could not be loaded. Please try again later." : "There is no news right now.");
+            var notice = _failed ? "The news could not be loaded. Please try again later." : "There is no news right now.";
+            var popup = _popup = new NewsPopup(_popupService, item?.Title ?? "News", item?.Text ?? notice);
             popup.Margin = new Thickness(point.X, point.Y, 0, 0);
             NewsActivated?.Invoke(this, EventArgs.Empty);
             var closed = _popupService.ShowModalAsync(popup);
