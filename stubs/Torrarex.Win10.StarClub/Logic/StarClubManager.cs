@@ -20,7 +20,7 @@ namespace Torrarex.Win10.StarClub.Logic
 {
     public class StarClubManager : IStarClubManager
     {
-        private const string ManifestSection = "starClub";
+        private const string ManifestSection = "StarClub";
 
         private readonly IGlobalStorage _globalStorage;
         private Task<bool> _loading;

@@ -7,7 +7,7 @@ using Torrarex.Win10.StarClub.Models;
 namespace Torrarex.Win10.StarClub.Logic
 {
     /// <summary>
-    /// Reads the worlds, packs and challenges from the manifest's "starClub" section and keeps the world and pack the
+    /// Reads the worlds, packs and challenges from the manifest's "StarClub" section and keeps the world and pack the
     /// user has opened.
     /// </summary>
     public class WorldsSettingsService
@@ -25,7 +25,7 @@ namespace Torrarex.Win10.StarClub.Logic
         public Pack ActivePack { get; set; }
 
         /// <summary>
-        /// Takes the worlds of a "starClub" section: worlds [{id, name, theme, packs [{id, name, challenges [{id,
+        /// Takes the worlds of a "StarClub" section: worlds [{id, name, theme, packs [{id, name, challenges [{id,
         /// difficulty, coins, data {GameMode, ...}}]}]}].
         /// </summary>
         public void Load(JsonElement section)

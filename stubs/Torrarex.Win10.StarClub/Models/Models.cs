@@ -7,7 +7,7 @@ using Windows.UI.Xaml.Media;
 namespace Torrarex.Win10.StarClub.Models
 {
     /// <summary>
-    /// A world (collection) of packs, read from the manifest's "starClub" section.
+    /// A world (collection) of packs, read from the manifest's "StarClub" section.
     /// </summary>
     public class World
     {
