@@ -108,8 +108,6 @@ namespace Torrarex.Solitaire.GameEnvironmentService.Statistics
 
         private static BaseStatistic Create(string mode)
         {
-            if (mode == null)
-                return null;
             if (mode.StartsWith("Klondike", StringComparison.Ordinal))
                 return new KlondikeStatistic();
             if (mode.StartsWith("Spider", StringComparison.Ordinal))
