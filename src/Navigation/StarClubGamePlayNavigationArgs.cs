@@ -23,8 +23,6 @@ namespace Torrarex.Solitaire.Navigation
             Coins = coins;
             Difficulty = difficulty;
             DailyBonus = dailyBonus;
-            PremiumCoins = premiumCoins;
-            ChallengeId = challengeId;
             ChallengeCompleted = challengeCompleted;
         }
 
@@ -36,8 +34,6 @@ namespace Torrarex.Solitaire.Navigation
         public int Coins { get; }
         public int Difficulty { get; }
         public int DailyBonus { get; }
-        public int PremiumCoins { get; }
-        public string ChallengeId { get; }
         public bool ChallengeCompleted { get; }
     }
 }

@@ -9,8 +9,6 @@ namespace Torrarex.Solitaire.EnvironmentIntegration.DailyChallenges
     /// </summary>
     public class ChallengeDefinition
     {
-        public string GameMode { get; set; }
-
         /// <summary>
         /// The localized name of the challenge's game.
         /// </summary>
@@ -24,11 +22,9 @@ namespace Torrarex.Solitaire.EnvironmentIntegration.DailyChallenges
         /// </summary>
         public static ChallengeDefinition CreateChallengeDefinition(Dictionary<string, string> data)
         {
-            var gameMode = data["GameMode"];
             return new ChallengeDefinition
             {
-                GameMode = gameMode,
-                DailyChallengeTileTitle = LocalizationManager.Instance.GetLocalizedString(gameMode)
+                DailyChallengeTileTitle = LocalizationManager.Instance.GetLocalizedString(data["GameMode"])
             };
         }
     }

@@ -71,7 +71,7 @@ namespace Torrarex.Solitaire.GameEnvironmentService.Statistics
         /// Reads the recorded games of the given keys (all when none) again and recomputes every
         /// statistic handed out.
         /// </summary>
-        public async Task Reload(params string[] keys)
+        internal async Task Reload(params string[] keys)
         {
             foreach (var key in keys.Length == 0 ? StatisticKeys : keys)
             {
