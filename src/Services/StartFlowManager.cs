@@ -24,26 +24,23 @@ namespace Torrarex.Solitaire.Services
         /// </summary>
         private static readonly Uri UpdateUri = new Uri("ms-windows-store://downloadsandupdates");
 
-        private readonly NetworkService _networkService;
         private readonly ApplicationUpdateManager _updateManager;
         private readonly StartFlowPopupManager _popupManager;
 
         public StartFlowManager(IPopupService popupService, LocalizationManager localization, NetworkService networkService,
             ApplicationUpdateManager updateManager, DcStatistic dcStatistic, ConsoleLogger logger)
         {
-            _networkService = networkService;
             _updateManager = updateManager;
             _popupManager = new StartFlowPopupManager(popupService, localization, logger);
         }
 
         /// <summary>
-        /// Asks the update manager whether the manifest requires an update, records the answer in
-        /// the network service (the pages read it there) and, when required, shows the popup.
+        /// Asks the update manager whether the manifest requires an update and, when it does,
+        /// shows the popup.
         /// </summary>
         public async Task CheckForMandatoryUpdate()
         {
-            _networkService.MandatoryUpdateRequired = await _updateManager.IsMandatoryUpdateRequired();
-            if (_networkService.MandatoryUpdateRequired)
+            if (await _updateManager.IsMandatoryUpdateRequired())
             {
                 await ShowMandatoryRequiredPopup("MandatoryUpdateMay2015_Text");
             }

@@ -17,20 +17,29 @@ namespace Torrarex.Solitaire.GameEnvironmentService.Animations
     }
 
     /// <summary>
-    /// Hands the game the animation data kept by the core's animation provider.
+    /// Hands the game the animation data kept by the core's animation provider, such as the
+    /// game-end animations ("GameEndAnimations").
     /// </summary>
     public class GameAnimationService : IGameAnimationService
     {
+        private static readonly string[] Keys = { "GameEndAnimations" };
+
         private readonly GameAnimationProvider _provider;
-        private IDictionary<string, object> _data;
+        private readonly Dictionary<string, object> _data = new Dictionary<string, object>();
 
         public GameAnimationService(ISolitaireGamePlayFacade gamePlay, GameAnimationProvider provider)
         {
             _provider = provider;
         }
 
-        public async Task Load() => _data = await _provider.Load();
+        public async Task Load()
+        {
+            foreach (var key in Keys)
+            {
+                _data[key] = await _provider.Load<object>(key);
+            }
+        }
 
-        public object GetDataByKey(string key) => _data != null && _data.TryGetValue(key, out var value) ? value : null;
+        public object GetDataByKey(string key) => _data.TryGetValue(key, out var value) ? value : null;
     }
 }

@@ -30,24 +30,24 @@ namespace Torrarex.Solitaire.GameEnvironmentService.GameOptions
     }
 
     /// <summary>
-    /// Loads and saves the common and per-mode options through the core's option storage and keeps
-    /// the last ones loaded.
+    /// Loads and saves the common and per-mode options as the user's data, through the core's option
+    /// provider, and keeps the last ones loaded.
     /// </summary>
     public class GameOptionService : IGameOptionService
     {
-        private const string CommonKey = "GameOptions_Common";
-        private readonly GameOptionProviderFactory _providerFactory;
+        private const string CommonKey = "Common";
+        private readonly GameOptionProvider _provider;
         private readonly Dictionary<string, IGameOptions> _options = new Dictionary<string, IGameOptions>();
         private CommonGameOptions _commonOptions;
         private ISolitaireGamePlayFacade _gamePlay;
 
         public GameOptionService(GameOptionProviderFactory providerFactory)
         {
-            _providerFactory = providerFactory;
+            _provider = providerFactory.CreateUserProvider();
         }
 
         public async Task<CommonGameOptions> LoadCommonOptions()
-            => _commonOptions = await _providerFactory.LoadAsync<CommonGameOptions>(CommonKey) ?? new CommonGameOptions();
+            => _commonOptions = await _provider.Load<CommonGameOptions>(CommonKey) ?? new CommonGameOptions();
 
         public async Task<CommonGameOptions> GetOrLoadCommonOptions() => _commonOptions ?? await LoadCommonOptions();
 
@@ -100,13 +100,13 @@ namespace Torrarex.Solitaire.GameEnvironmentService.GameOptions
             var gamePlay = _gamePlay;
             if (gamePlay != null && gamePlay.GameModeName == mode)
                 gamePlay.SetOptions(options, notify);
-            await _providerFactory.SaveAsync<object>(OptionsKey(mode), options);
+            await _provider.Save<object>(mode, options);
         }
 
         public Task SaveCommonOptions(CommonGameOptions options)
         {
             _commonOptions = options;
-            return _providerFactory.SaveAsync(CommonKey, options);
+            return _provider.Save(CommonKey, options);
         }
 
         public void AttachGamePlay(ISolitaireGamePlayFacade gamePlay) => _gamePlay = gamePlay;
@@ -114,8 +114,6 @@ namespace Torrarex.Solitaire.GameEnvironmentService.GameOptions
         public void DetachGamePlay() => _gamePlay = null;
 
         private async Task<IGameOptions> Load<T>(string mode) where T : class, IGameOptions, new()
-            => await _providerFactory.LoadAsync<T>(OptionsKey(mode)) ?? new T();
-
-        private static string OptionsKey(string mode) => "GameOptions_" + mode;
+            => await _provider.Load<T>(mode) ?? new T();
     }
 }
