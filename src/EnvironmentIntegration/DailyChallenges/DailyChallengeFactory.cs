@@ -10,7 +10,7 @@ namespace Torrarex.Solitaire.EnvironmentIntegration.DailyChallenges
     public class ChallengeDefinition
     {
         /// <summary>
-        /// The localized name of the challenge's game.
+        /// The challenge's own title, else the localized name of its game.
         /// </summary>
         public string DailyChallengeTileTitle { get; set; }
     }
@@ -18,13 +18,16 @@ namespace Torrarex.Solitaire.EnvironmentIntegration.DailyChallenges
     public static class DailyChallengeFactory
     {
         /// <summary>
-        /// Builds the definition from a challenge's data, which names its game under "GameMode".
+        /// Builds the definition from a challenge's data, which names its game under "GameMode" and
+        /// may hold its title under "Title".
         /// </summary>
         public static ChallengeDefinition CreateChallengeDefinition(Dictionary<string, string> data)
         {
             return new ChallengeDefinition
             {
-                DailyChallengeTileTitle = LocalizationManager.Instance.GetLocalizedString(data["GameMode"])
+                DailyChallengeTileTitle = data.TryGetValue("Title", out var title)
+                    ? title
+                    : LocalizationManager.Instance.GetLocalizedString(data["GameMode"])
             };
         }
     }
