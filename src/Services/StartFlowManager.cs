@@ -25,7 +25,7 @@ namespace Torrarex.Solitaire.Services
         private static readonly Uri UpdateUri = new Uri("ms-windows-store://downloadsandupdates");
 
         private readonly ApplicationUpdateManager _updateManager;
-        private readonly StartFlowPopupManager _popupManager;
+        private readonly IStartFlowPopupManager _popupManager;
 
         public StartFlowManager(IPopupService popupService, LocalizationManager localization, NetworkService networkService,
             ApplicationUpdateManager updateManager, DcStatistic dcStatistic, ConsoleLogger logger)
