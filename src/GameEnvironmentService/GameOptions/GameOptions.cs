@@ -1,13 +1,7 @@
-// The app's own game options (Torrarex.Solitaire.GameEnvironmentService.GameOptions), missing from the first commit.
+using Torrarex.Win10.Core.GameOptions;
+
 namespace Torrarex.Solitaire.GameEnvironmentService.GameOptions
 {
-    /// <summary>
-    /// Marks the options of one game mode; the engine's option classes implement it.
-    /// </summary>
-    public interface IGameOptions
-    {
-    }
-
     /// <summary>
     /// Options of a mode that has no settings of its own.
     /// </summary>
