@@ -17,7 +17,7 @@ namespace Torrarex.Win10.Xaml.Toolkit
     {
         private readonly List<ILayout> _layouts = new List<ILayout>();
         private List<VisualStateGroup> _groups = new List<VisualStateGroup>();
-        private Control _page;
+        private FrameworkElement _page;
         private bool _listening;
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace Torrarex.Win10.Xaml.Toolkit
         /// <summary>
         /// Makes the page's groups follow the layouts, and sets their states for the current size.
         /// </summary>
-        public void Register(Control page, List<VisualStateGroup> groups)
+        public void Register(FrameworkElement page, List<VisualStateGroup> groups)
         {
             Unregister();
             _page = page;
@@ -82,7 +82,7 @@ namespace Torrarex.Win10.Xaml.Toolkit
                                                           && group.States.Any(s => s.Name == l.Name)
                                                           && l.PassedRequirements(size));
                 if (layout != null && group.CurrentState?.Name != layout.Name)
-                    group.GoTo(group.States.First(s => s.Name == layout.Name), _page);
+                    group.GoTo(group.States.First(s => s.Name == layout.Name), _page as Control);
             }
         }
     }

@@ -143,6 +143,7 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
                 return;
             slot.Tag = template;
             slot.Child = template?.LoadContent() as UIElement;
+            slot.Visibility = slot.Child == null ? Visibility.Collapsed : Visibility.Visible;
         }
 
         private void Refresh()
@@ -154,6 +155,7 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
             _title.Visibility = string.IsNullOrEmpty(Title) ? Visibility.Collapsed : Visibility.Visible;
             _content.ContentTemplate = ContentTemplate;
             _content.Content = Content;
+            _content.Visibility = Content == null ? Visibility.Collapsed : Visibility.Visible;
             Present(_middleLeft, MiddleLeftTemplate);
             Present(_middleRight, MiddleRightTemplate);
             _rightPanel.Visibility = RightPanelVisibility;
