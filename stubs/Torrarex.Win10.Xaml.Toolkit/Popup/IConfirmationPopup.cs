@@ -2,11 +2,9 @@
 namespace Torrarex.Win10.Xaml.Toolkit.Popup
 {
     /// <summary>
-    /// A continue-or-cancel popup that a service builds through a factory and shows.
+    /// A continue-or-cancel popup that a service builds through a factory (see ConfirmationPopup).
     /// </summary>
     public interface IConfirmationPopup
     {
-        string HeaderText { get; set; }
-        string MessageBodyText { get; set; }
     }
 }

@@ -5,17 +5,18 @@ using Torrarex.Win10.Core.Store;
 namespace Torrarex.Win10.Xaml.Toolkit.Controls.ViewModels
 {
     /// <summary>
-    /// The ads banners' view model, over the premium popups and the strings (both null in the designer).
+    /// The ads banners' view model, over the premium popups and the strings (both null in the designer). Nothing in
+    /// the app reads it yet.
     /// </summary>
     public class AdsViewModel
     {
+        private readonly PremiumPopupManager _premiumPopupManager;
+        private readonly LocalizationManagerBase _localization;
+
         public AdsViewModel(PremiumPopupManager premiumPopupManager, LocalizationManagerBase localization)
         {
-            PremiumPopupManager = premiumPopupManager;
-            Localization = localization;
+            _premiumPopupManager = premiumPopupManager;
+            _localization = localization;
         }
-
-        public PremiumPopupManager PremiumPopupManager { get; }
-        public LocalizationManagerBase Localization { get; }
     }
 }

@@ -10,18 +10,18 @@ namespace Torrarex.Win10.Xaml.Toolkit.Credits.ViewModel
     /// </summary>
     public class CreditsViewModel
     {
+        private readonly List<DepartmentInfo> _developerDepartments;
+        private readonly List<DepartmentInfo> _publisherDepartments;
+
         public CreditsViewModel(List<DepartmentInfo> developerDepartments, List<DepartmentInfo> publisherDepartments)
         {
-            DeveloperDepartments = developerDepartments ?? new List<DepartmentInfo>();
-            PublisherDepartments = publisherDepartments ?? new List<DepartmentInfo>();
+            _developerDepartments = developerDepartments ?? new List<DepartmentInfo>();
+            _publisherDepartments = publisherDepartments ?? new List<DepartmentInfo>();
         }
-
-        public List<DepartmentInfo> DeveloperDepartments { get; }
-        public List<DepartmentInfo> PublisherDepartments { get; }
 
         /// <summary>
         /// All departments in the order they are shown.
         /// </summary>
-        public IEnumerable<DepartmentInfo> Departments => DeveloperDepartments.Concat(PublisherDepartments);
+        public IEnumerable<DepartmentInfo> Departments => _developerDepartments.Concat(_publisherDepartments);
     }
 }
