@@ -4,6 +4,7 @@ using System.Collections;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
@@ -72,7 +73,7 @@ namespace Torrarex.Win10.Xaml.Toolkit
         public object ActivateInstance() => Activator.CreateInstance(UnderlyingType);
 
         public object CreateFromString(string value) =>
-            UnderlyingType.IsEnum ? Enum.Parse(UnderlyingType, value, true) : Convert.ChangeType(value, UnderlyingType);
+            UnderlyingType.IsEnum ? Enum.Parse(UnderlyingType, value, true) : Convert.ChangeType(value, UnderlyingType, CultureInfo.InvariantCulture);
 
         /// <summary>
         /// The public instance property of this name (the most derived one), else the attached property that static
