@@ -1,5 +1,4 @@
 // Replacement of the maker's XAML toolkit (Torrarex.Win10.Xaml.Toolkit.Popup.View): the continue-or-cancel popup.
-using System.Threading.Tasks;
 using Torrarex.Win10.Core.Localization;
 using Torrarex.Win10.Core.Popup;
 using Torrarex.Win10.Core.Popup.Base;
@@ -54,10 +53,5 @@ namespace Torrarex.Win10.Xaml.Toolkit.Popup.View
 
         public string ContinueText { get => _popUp.Button01Content as string; set => _popUp.Button01Content = value; }
         public string CancelText { get => _popUp.Button02Content as string; set => _popUp.Button02Content = value; }
-
-        /// <summary>
-        /// Shows the popup modally through the service; completes with the reason it closed with.
-        /// </summary>
-        public Task<string> ShowModalAsync(IPopupService popupService) => popupService.ShowModalAsync(this);
     }
 }
