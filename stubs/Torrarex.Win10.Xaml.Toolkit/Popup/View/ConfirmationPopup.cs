@@ -9,15 +9,6 @@ using Torrarex.Win10.Xaml.Toolkit.Controls;
 namespace Torrarex.Win10.Xaml.Toolkit.Popup.View
 {
     /// <summary>
-    /// The reasons a ConfirmationPopup closes with.
-    /// </summary>
-    public static class ConfirmationResult
-    {
-        public const string Continue = "ConfirmationResult.Continue";
-        public const string Cancel = "ConfirmationResult.Cancel";
-    }
-
-    /// <summary>
     /// A popup with a header, an image, a message and two buttons: the first closes it through the popup service
     /// with ConfirmationResult.Continue, the second with ConfirmationResult.Cancel.
     /// </summary>
