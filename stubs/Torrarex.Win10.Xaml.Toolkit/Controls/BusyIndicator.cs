@@ -5,20 +5,19 @@ using Windows.UI.Xaml.Controls;
 namespace Torrarex.Win10.Xaml.Toolkit.Controls
 {
     /// <summary>
+    /// The animation a BusyIndicator plays.
+    /// </summary>
+    public enum Animation
+    {
+        Ring,
+        Cards
+    }
+
+    /// <summary>
     /// A busy ring (or the cards animation) with a label, playing until Hide.
     /// </summary>
     public class BusyIndicator : UserControl
     {
-        /// <summary>
-        /// The animation the indicator plays. (Nested: a Controls.Animation would clash with the Star Club's Animation in
-        /// pages that import both namespaces.)
-        /// </summary>
-        public enum Animation
-        {
-            Ring,
-            Cards
-        }
-
         public static readonly DependencyProperty LabelTextProperty = Dp.Register<BusyIndicator>(nameof(LabelText), typeof(string), null, OnChanged);
         public static readonly DependencyProperty PlayingStatusProperty = Dp.Register<BusyIndicator>(nameof(PlayingStatus), typeof(int), 1);
         public static readonly DependencyProperty RingVisibilityProperty = Dp.Register<BusyIndicator>(nameof(RingVisibility), typeof(Visibility), null, OnChanged);
