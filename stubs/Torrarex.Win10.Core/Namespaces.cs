@@ -26,3 +26,7 @@ namespace Torrarex.Win10.Core.Services.IAPManager.Base
 namespace Torrarex.Win10.Core.Services.SoundsManager.Base
 {
 }
+
+namespace Torrarex.Win10.Core.Popup.Types
+{
+}
