@@ -1,6 +1,7 @@
 // Analytics and performance tracking stand-in for Microsoft.CasualGames: it records what is tracked, nothing more.
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
 using Microsoft.ApplicationInsights;
 
@@ -10,7 +11,23 @@ namespace Microsoft.CasualGames
     {
         AppLaunched,
         AppSuspended,
-        AppResumed
+        AppResumed,
+        GameStarted,
+        GameEnded,
+        ChallengeCompleted,
+        HamburgerButtonOpen,
+        HamburgerButtonClose
+    }
+
+    /// <summary>
+    /// Points of a game's life the performance tracker is told about.
+    /// </summary>
+    public enum EventMarkers
+    {
+        GameLoadStart,
+        GameInstanciated,
+        GameStarted,
+        GameError
     }
 
     public enum AppLaunchEvent
@@ -56,6 +73,8 @@ namespace Microsoft.CasualGames
     public interface IPerfReporting
     {
         void Launching(AppLaunchEvent launchEvent);
+
+        void Report(EventMarkers marker, string data);
     }
 
     public sealed class PerfTracker : IPerfReporting
@@ -67,6 +86,77 @@ namespace Microsoft.CasualGames
         /// </summary>
         public IList<AppLaunchEvent> LaunchEvents { get; } = new List<AppLaunchEvent>();
 
+        /// <summary>
+        /// The markers reported (errors included) with their data, newest last.
+        /// </summary>
+        public IList<KeyValuePair<EventMarkers, string>> Reports { get; } = new List<KeyValuePair<EventMarkers, string>>();
+
+        /// <summary>
+        /// The frames begun, and those whose time was taken (skipped frames are not timed).
+        /// </summary>
+        public int Frames { get; private set; }
+
+        public int TimedFrames { get; private set; }
+
+        /// <summary>
+        /// The slowest time measured by a ThresholdStopwatch, per name.
+        /// </summary>
+        public IDictionary<string, TimeSpan> SlowestTimes { get; } = new Dictionary<string, TimeSpan>();
+
+        private bool _skipFrame;
+
         void IPerfReporting.Launching(AppLaunchEvent launchEvent) => LaunchEvents.Add(launchEvent);
+
+        public void Report(EventMarkers marker, string data)
+        {
+            lock (Reports)
+                Reports.Add(new KeyValuePair<EventMarkers, string>(marker, data));
+        }
+
+        public void ReportError(EventMarkers marker, string message) => Report(marker, message);
+
+        /// <summary>
+        /// The next frame is not timed.
+        /// </summary>
+        public void SkipFrame() => _skipFrame = true;
+
+        public void FrameBegin() => Frames++;
+
+        /// <summary>
+        /// The frame begun last has been processed.
+        /// </summary>
+        public void ThreadedFrametime()
+        {
+            if (!_skipFrame)
+                TimedFrames++;
+            _skipFrame = false;
+        }
+
+        internal void Measured(string name, TimeSpan time)
+        {
+            lock (SlowestTimes)
+            {
+                if (!SlowestTimes.TryGetValue(name, out var slowest) || time > slowest)
+                    SlowestTimes[name] = time;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Times the work done until it is disposed and tells the tracker, under the name (and tag) given.
+    /// </summary>
+    public sealed class ThresholdStopwatch : IDisposable
+    {
+        private readonly PerfTracker _tracker;
+        private readonly string _name;
+        private readonly Stopwatch _stopwatch = Stopwatch.StartNew();
+
+        public ThresholdStopwatch(PerfTracker tracker, string name, string tag = null)
+        {
+            _tracker = tracker;
+            _name = tag == null ? name : tag + " " + name;
+        }
+
+        public void Dispose() => _tracker?.Measured(_name, _stopwatch.Elapsed);
     }
 }
