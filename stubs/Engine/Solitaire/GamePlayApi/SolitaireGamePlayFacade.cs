@@ -16,6 +16,7 @@ using Torrarex.Win10.Core.DataService.Statistics;
 using Torrarex.Win10.Core.GamePlay;
 using Torrarex.Win10.Core.GameRender;
 using Torrarex.Win10.Core.Input;
+using Torrarex.Win10.Core.Threading;
 using Windows.UI.Xaml;
 
 namespace Torrarex.Solitaire.GamePlayApi
@@ -123,7 +124,11 @@ namespace Torrarex.Solitaire.GamePlayApi
 
         public int TotalMoves => _counters.Moves;
 
-        public int CompletedStacks => Is(GameModes.GameModeNamesSpider) ? _counters.Stacks : _counters.Moves / 13;
+        /// <summary>
+        /// Spider's completed stacks; Klondike's and FreeCell's full foundations.
+        /// </summary>
+        public int CompletedStacks => Is(GameModes.GameModeNamesSpider) ? _counters.Stacks
+            : Is(GameModes.GameModeNamesKlondike) || Is(GameModes.GameModeNamesFreeCell) ? _counters.Moves / 13 : 0;
 
         public int RowsCleared => _counters.Rows;
 
@@ -701,12 +706,15 @@ namespace Torrarex.Solitaire.GamePlayApi
 
         private int Goal => Param("Goal", 1);
 
+        /// <summary>
+        /// Raised on the UI thread: its handlers fill the goal popup.
+        /// </summary>
         private void RaiseChallengeStarted()
         {
             if (_isChallenge)
             {
-                ChallengeStarted?.Invoke(this, new DailyChallengeStartEventArgs(
-                    Param("ChallengeName"), Param("IconPath"), Param("GoalDescription")));
+                var args = new DailyChallengeStartEventArgs(Param("ChallengeName"), Param("IconPath"), Param("GoalDescription"));
+                UITask.Run(() => ChallengeStarted?.Invoke(this, args));
             }
         }
 
