@@ -22,13 +22,10 @@ namespace Torrarex.Win10.DailyChallenges.Statistic
 
         public event EventHandler InitializeComplete;
 
-        public bool Initialized { get; private set; }
-
         /// <summary>Loads the stored progress, then raises InitializeComplete.</summary>
         public async void Initialize()
         {
             await _manager.LoadAsync();
-            Initialized = true;
             InitializeComplete?.Invoke(this, EventArgs.Empty);
         }
 
