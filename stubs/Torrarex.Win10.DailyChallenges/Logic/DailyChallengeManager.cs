@@ -124,8 +124,9 @@ namespace Torrarex.Win10.DailyChallenges.Logic
             {
                 ["ChallengeType"] = template.ChallengeType,
                 ["Goal"] = template.Goal.ToString(System.Globalization.CultureInfo.InvariantCulture),
-                ["Title"] = template.Title,
-                ["Description"] = template.Description
+                ["ChallengeName"] = template.Title,
+                ["GoalDescription"] = template.Description,
+                ["ShortGoalDescription"] = template.Description
             };
             _navigationManager.Navigate(typeof(Torrarex.Solitaire.View.DailyChallengeGamePage),
                 new DailyChallengeGamePlayNavigationArgs

@@ -18,7 +18,7 @@ namespace Torrarex.Win10.DailyChallenges.Torrarex_Win10_DailyChallenges_XamlType
             typeof(DcLobbyUserControl), typeof(DcColors), typeof(DcLobbyControlViewModel), typeof(FallCoinViewModel)
         };
 
-        public IXamlType GetXamlType(Type type) => Types.Contains(type) ? new ReflectionXamlType(type) : null;
+        public IXamlType GetXamlType(Type type) => Types.Contains(type) ? ReflectionXamlType.Get(type) : null;
 
         public IXamlType GetXamlType(string fullName) =>
             Types.Where(t => t.FullName == fullName).Select(GetXamlType).FirstOrDefault();
