@@ -31,6 +31,7 @@ namespace Torrarex.Win10.DailyChallenges.ViewModel
     /// <summary>A challenge of the selected day with the user's record of it.</summary>
     public class DcChallengeItem
     {
+        // Difficulty 1-4; any other value reads Medium, as in the goal popup.
         private static readonly string[] Difficulties = { "Medium", "Easy", "Medium", "Hard", "Expert" };
 
         public DailyChallenge Challenge { get; set; }
