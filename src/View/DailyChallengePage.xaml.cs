@@ -49,6 +49,7 @@ namespace Torrarex.Solitaire.View
 			// disposes the one set here.
 			_viewModel = (DailyChallengePageViewModel)DataContext;
 		    _viewModel.DailyChallengeContext.DailyChallengeManager.SetupDataSource.MainPage = typeof(MainPage);
+		    _viewModel.DailyChallengeContext.DailyChallengeManager.SetupDataSource.GamePage = typeof(DailyChallengeGamePage);
 			var navigationManager = _viewModel.NavigationManager;
 			try
 			{

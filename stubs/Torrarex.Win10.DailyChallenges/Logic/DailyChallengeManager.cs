@@ -128,7 +128,7 @@ namespace Torrarex.Win10.DailyChallenges.Logic
                 ["GoalDescription"] = template.Description,
                 ["ShortGoalDescription"] = template.Description
             };
-            _navigationManager.Navigate(typeof(Torrarex.Solitaire.View.DailyChallengeGamePage),
+            _navigationManager.Navigate(SetupDataSource.GamePage,
                 new DailyChallengeGamePlayNavigationArgs
                 {
                     Mode = template.Mode,

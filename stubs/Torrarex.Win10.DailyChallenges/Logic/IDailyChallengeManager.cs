@@ -7,11 +7,12 @@ using Torrarex.Win10.DailyChallenges.Model;
 namespace Torrarex.Win10.DailyChallenges.Logic
 {
     /// <summary>
-    /// The page the manager goes back to.
+    /// The app's pages the manager goes back to and plays a challenge on.
     /// </summary>
     public class DcSetupDataSource
     {
         public Type MainPage { get; set; }
+        public Type GamePage { get; set; }
     }
 
     public interface IDailyChallengeManager

@@ -1,6 +1,7 @@
 // Replacement of the engine side of the app (Torrarex.Solitaire.CardLogic): option templates and the options/points supply.
 using System.Linq;
 using Torrarex.Solitaire.GameEnvironmentService.GameOptions;
+using Torrarex.Win10.Core.GameOptions;
 
 namespace Torrarex.Solitaire.CardLogic
 {

@@ -1,5 +1,6 @@
 // Replacement of the engine side of the app (Torrarex.Solitaire.GamePlayApi.GameOptions): the options of each game mode.
 using Torrarex.Solitaire.GameEnvironmentService.GameOptions;
+using Torrarex.Win10.Core.GameOptions;
 
 namespace Torrarex.Solitaire.GamePlayApi.GameOptions
 {

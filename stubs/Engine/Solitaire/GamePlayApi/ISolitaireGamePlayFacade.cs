@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using Torrarex.GameEngine.Core;
 using Torrarex.Solitaire.CardUI;
 using Torrarex.Solitaire.GameEnvironmentService.GameOptions;
+using Torrarex.Win10.Core.GameOptions;
 using Torrarex.Solitaire.GamePlayApi.CompleteArgs;
 using Torrarex.Win10.Core.GamePlay;
 using Torrarex.Win10.Core.GameRender;

@@ -10,6 +10,7 @@ using Torrarex.Solitaire.CardLogic;
 using Torrarex.Solitaire.CardUI;
 using Torrarex.Solitaire.EnvironmentIntegration.OptIn;
 using Torrarex.Solitaire.GameEnvironmentService.GameOptions;
+using Torrarex.Win10.Core.GameOptions;
 using Torrarex.Solitaire.GamePlayApi.CompleteArgs;
 using Torrarex.Solitaire.GamePlayApi.GameOptions;
 using Torrarex.Win10.Core.DataService.Statistics;
