@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Runtime.InteropServices.WindowsRuntime;
 using Torrarex.Solitaire.View.Controls;
 using Windows.Foundation;
@@ -18,6 +19,7 @@ using Torrarex.Solitaire.Localization;
 using Torrarex.Win10.News.Controls;
 using Torrarex.Win10.News.ViewModel;
 using Torrarex.Win10.News.Services;
+using Torrarex.Win10.Xaml.Toolkit;
 using Torrarex.Win10.Xaml.Toolkit.Controls;
 using Windows.System;
 
@@ -29,6 +31,33 @@ namespace Torrarex.Solitaire.View
 	    private INewsModuleService _newsService;
 
 		private MainPageViewModel _viewModel;
+		private readonly LayoutManager _layoutManager = new LayoutManager();
+
+		public MainPage()
+		{
+			this.InitializeComponent();
+			_viewModel = (MainPageViewModel)DataContext;
+			_viewModel.SettingsLoaded += ViewModelSettingsLoaded;
+			KeyDown += MainPageKeyDown;
+			_layoutManager.AddLayout(new Model.Layouts.MainPage.DefaultLayout());
+			_layoutManager.AddLayout(new Model.Layouts.MainPage.LayoutState2());
+			_layoutManager.AddLayout(new Model.Layouts.MainPage.HeaderSmallLayout());
+			Loaded += OnLoaded;
+			Unloaded += OnUnloaded;
+		}
+
+		private void OnLoaded(object sender, RoutedEventArgs e)
+		{
+			Window.Current.CoreWindow.KeyDown += CoreWindowKeyDown;
+			_layoutManager.Register(this, VisualStateManager.GetVisualStateGroups(MainGrid).ToList());
+			_layoutManager.ListenWindowSizeChangeEvent = true;
+		}
+
+		private void OnUnloaded(object sender, RoutedEventArgs e)
+		{
+			Window.Current.CoreWindow.KeyDown -= CoreWindowKeyDown;
+			_layoutManager.Unregister();
+		}
 
 	    #region Event handler
 

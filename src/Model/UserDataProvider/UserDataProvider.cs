@@ -52,24 +52,26 @@ namespace Torrarex.Solitaire.Model.UserDataProvider
         }
 
         /// <summary>
-        /// Always resets to "classic" and does not read the theme data service.
+        /// Starts at "Classic", then takes the theme the theme data service saved, if any.
         /// </summary>
-        public void LoadCurrentTheme()
+        public async void LoadCurrentTheme()
         {
-            CurrentTheme = "classic";
+            _currentTheme = "Classic";
+            var saved = _themeDataService == null ? null : await _themeDataService.LoadCurrentTheme();
+            _currentTheme = saved ?? _currentTheme;
         }
 
         private void Initialize()
         {
-            // If the presenter is already initialized, this returns before subscribing.
-            // OnStatisticInitialized then never runs, the game-mode statistics stay null, and
-            // neither complete event is hooked.
+            // A presenter that is already initialized fills the game-mode statistics at once.
             if (_statisticPresenter.Initialized)
             {
-                Initialized = true;
-                return;
+                OnStatisticInitialized(_statisticPresenter, EventArgs.Empty);
             }
-            _statisticPresenter.InitializeComplete += OnStatisticInitialized;
+            else
+            {
+                _statisticPresenter.InitializeComplete += OnStatisticInitialized;
+            }
             _dcStatistic.InitializeComplete += OnDCInitializeComplete;
         }
 
@@ -130,6 +132,7 @@ namespace Torrarex.Solitaire.Model.UserDataProvider
                     return;
                 }
                 _currentTheme = value;
+                _themeDataService?.SaveCurrentTheme(value);
             }
         }
 
