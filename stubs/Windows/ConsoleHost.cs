@@ -48,7 +48,11 @@ namespace Windows.UI.Xaml
             reader.Start();
             while (true)
             {
-                dispatcher.WaitForWork(Timeout.InfiniteTimeSpan);
+                bool waiting;
+                lock (lines)
+                    waiting = lines.Count == 0;
+                if (waiting)
+                    dispatcher.WaitForWork(Timeout.InfiniteTimeSpan);
                 RunPending(output);
                 string next = null;
                 var has = false;
