@@ -690,6 +690,11 @@ namespace Windows.UI.Xaml
     {
         public DependencyProperty Property { get; set; }
         public object Value { get; set; }
+
+        /// <summary>
+        /// In a visual state: the named element's property the value goes to ("Name.Property").
+        /// </summary>
+        public TargetPropertyPath Target { get; set; }
     }
 
     [ContentProperty(Name = "Setters")]
@@ -759,10 +764,18 @@ namespace Windows.UI.Xaml
 
         public event EventHandler<VisualStateChangedEventArgs> CurrentStateChanged;
 
+        private readonly List<KeyValuePair<TargetPropertyPath, object>> _replaced = new List<KeyValuePair<TargetPropertyPath, object>>();
+
         internal void GoTo(VisualState state, Control control)
         {
             var old = CurrentState;
             CurrentState = state;
+            // The values the old state's setters replaced come back, then the new state's setters apply.
+            foreach (var replaced in _replaced)
+                replaced.Key.SetValue(control, replaced.Value);
+            _replaced.Clear();
+            foreach (var setter in state.Setters.Where(setter => setter.Target != null))
+                _replaced.Add(new KeyValuePair<TargetPropertyPath, object>(setter.Target, setter.Target.SetValue(control, setter.Value)));
             state.Storyboard?.Begin();
             CurrentStateChanged?.Invoke(this, new VisualStateChangedEventArgs { OldState = old, NewState = state, Control = control });
         }
@@ -780,6 +793,7 @@ namespace Windows.UI.Xaml
     {
         public string Name { get; set; }
         public Windows.UI.Xaml.Media.Animation.Storyboard Storyboard { get; set; }
+        public IList<Setter> Setters { get; } = new List<Setter>();
     }
 
     /// <summary>
