@@ -24,7 +24,6 @@ namespace Torrarex.Solitaire.ViewModel.AwardsPage
             : base(navigationManager, keyboardProcessor)
         {
             _audioManager = audioManager;
-            AwardsService = awardsService;
             var awards = awardsService?.GetAwards() ?? new Award[0];
             EarnedAwards = awards.Where(award => award.IsEarned).ToList();
             OpenAwards = awards.Where(award => !award.IsEarned).ToList();
@@ -32,8 +31,6 @@ namespace Torrarex.Solitaire.ViewModel.AwardsPage
         }
 
         public string PageTitle => "Awards";
-
-        public IAwardsService AwardsService { get; }
 
         public IList<Award> EarnedAwards { get; }
 

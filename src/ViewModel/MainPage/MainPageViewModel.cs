@@ -37,6 +37,9 @@ namespace Torrarex.Solitaire.ViewModel.MainPage
         private readonly IPopupService _popupService;
         private readonly IStarClubCollectionStripeProvider _stripeProvider;
         private readonly PremiumPopupManager _premiumPopupManager;
+        private readonly MainPageTile _dailyChallengesTile;
+        private readonly MainPageTile _starClubItem;
+        private readonly MainPageTile _themesTile;
         private MainPageTile _selectedItem;
 
         /// <summary>
@@ -68,17 +71,17 @@ namespace Torrarex.Solitaire.ViewModel.MainPage
                 new MainPageTile(localization.PyramidGameTitle, gamePage, mode: GameModes.GameModeNamesPyramid),
                 new MainPageTile(localization.TripeaksGameTitle, gamePage, mode: GameModes.GameModeNamesTriPeaks)
             };
-            DailyChallengesTile = new MainPageTile(localization.DailyChallengeTitle, typeof(View.DailyChallengePage));
-            StarClubItem = new MainPageTile(localization.StarClubTitle, typeof(View.StarClub.CollectionsViewPage));
-            Challenges = new List<MainPageTile> { DailyChallengesTile, StarClubItem };
+            _dailyChallengesTile = new MainPageTile(localization.DailyChallengeTitle, typeof(View.DailyChallengePage));
+            _starClubItem = new MainPageTile(localization.StarClubTitle, typeof(View.StarClub.CollectionsViewPage));
+            Challenges = new List<MainPageTile> { _dailyChallengesTile, _starClubItem };
             Awards = new List<MainPageTile>
             {
                 new MainPageTile("Statistics", typeof(View.StatisticsPage)),
                 new MainPageTile("Awards", typeof(View.AwardsPage)),
                 new MainPageTile("Badges", typeof(View.BadgesPage), userDataProvider?.GamesStatistics.DCStatistic)
             };
-            ThemesTile = new MainPageTile("Themes", typeof(View.ThemesPage));
-            Themes = new List<MainPageTile> { ThemesTile };
+            _themesTile = new MainPageTile("Themes", typeof(View.ThemesPage));
+            Themes = new List<MainPageTile> { _themesTile };
 
             // Back on the main page, no game is in progress: work that waits for a safe point may run.
             manifestSafePointService?.EnterSafePoint();
@@ -103,15 +106,9 @@ namespace Torrarex.Solitaire.ViewModel.MainPage
 
         public IList<MainPageTile> Themes { get; }
 
-        public MainPageTile DailyChallengesTile { get; }
-
         /// <summary>
-        /// The Star Club's tile in the Challenges list; its figures are those of StarClubTile.
+        /// The Star Club's figures, shown by its tile in the Challenges list.
         /// </summary>
-        public MainPageTile StarClubItem { get; }
-
-        public MainPageTile ThemesTile { get; }
-
         public StarClubTileViewModel StarClubTile { get; } = new StarClubTileViewModel();
 
         /// <summary>
@@ -196,17 +193,17 @@ namespace Torrarex.Solitaire.ViewModel.MainPage
                 game.Text = $"Games played: {GamesPlayed(game.Mode)}";
             }
             var statistics = _userDataProvider.GamesStatistics;
-            DailyChallengesTile.Text = $"Badges this month: {statistics.DCStatistic.CurrentMonthBadgesWon}";
+            _dailyChallengesTile.Text = $"Badges this month: {statistics.DCStatistic.CurrentMonthBadgesWon}";
             StarClubTile.StarsEarned = statistics.StarClubStatistic.TotalStarsEarned;
             StarClubTile.CollectionsCompleted = _userDataProvider.StarClubStatistic.CollectionCompleted;
             StarClubTile.TotalCollections = _gameDataProvider.StarClubSettings.CollectionsAvailable;
-            ThemesTile.Text = _gameDataProvider.ThemesSettings
+            _themesTile.Text = _gameDataProvider.ThemesSettings
                 .FirstOrDefault(theme => theme.Id == _userDataProvider.CurrentTheme)?.Title;
         }
 
         private void FillStarClubText()
         {
-            StarClubItem.Text = $"Stars: {StarClubTile.StarsEarned}, collections completed: {StarClubTile.CollectionsCompleted} of {StarClubTile.TotalCollections}"
+            _starClubItem.Text = $"Stars: {StarClubTile.StarsEarned}, collections completed: {StarClubTile.CollectionsCompleted} of {StarClubTile.TotalCollections}"
                                 + (StarClubTile.HasNewCollections ? " " + StarClubTile.SmallStickerText : "");
         }
 
