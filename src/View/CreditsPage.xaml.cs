@@ -18,6 +18,8 @@ namespace Torrarex.Solitaire.View
 		public CreditsPage()
 		{
 			InitializeComponent();
+			_layoutManager = new LayoutManager();
+			Window.Current.SizeChanged += Current_SizeChanged;
 		}
 
 		private void Current_SizeChanged(object sender, Windows.UI.Core.WindowSizeChangedEventArgs e)

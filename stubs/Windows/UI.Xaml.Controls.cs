@@ -130,6 +130,7 @@ namespace Windows.UI.Xaml.Controls
         public bool Focus(FocusState value)
         {
             FocusState = value;
+            Windows.UI.Xaml.Input.FocusManager.Focused = this;
             RaiseFocus(true);
             return true;
         }

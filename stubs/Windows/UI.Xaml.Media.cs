@@ -236,6 +236,17 @@ namespace Windows.UI.Xaml.Input
     public sealed class PointerRoutedEventArgs : RoutedEventArgs
     {
         public bool Handled { get; set; }
+
+        /// <summary>
+        /// The pointer's place relative to the element: (0, 0) on the element or its descendants, (-1, -1) elsewhere.
+        /// </summary>
+        public Windows.UI.Input.PointerPoint GetCurrentPoint(UIElement relativeTo)
+        {
+            var inside = false;
+            for (var element = OriginalSource as UIElement; element != null && !inside; element = element.VisualParent)
+                inside = element == relativeTo;
+            return new Windows.UI.Input.PointerPoint(inside ? new Point(0, 0) : new Point(-1, -1));
+        }
     }
 
     public sealed class KeyRoutedEventArgs : RoutedEventArgs

@@ -397,6 +397,25 @@ namespace Windows.UI.Xaml
         public event RoutedEventHandler GotFocus;
         public event RoutedEventHandler LostFocus;
 
+        public static RoutedEvent PointerPressedEvent { get; } = new RoutedEvent();
+
+        /// <summary>
+        /// Adds a PointerPressedEvent handler (a PointerEventHandler); presses handled below reach it anyway.
+        /// </summary>
+        public void AddHandler(RoutedEvent routedEvent, object handler, bool handledEventsToo)
+        {
+            if (routedEvent == PointerPressedEvent)
+                PointerPressed += (PointerEventHandler)handler;
+        }
+
+        public void RemoveHandler(RoutedEvent routedEvent, object handler)
+        {
+            if (routedEvent == PointerPressedEvent)
+                PointerPressed -= (PointerEventHandler)handler;
+        }
+
+        public Windows.UI.Xaml.Media.GeneralTransform TransformToVisual(UIElement visual) => new Windows.UI.Xaml.Media.GeneralTransform();
+
         public void UpdateLayout()
         {
         }

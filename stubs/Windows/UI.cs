@@ -27,6 +27,7 @@ namespace Windows.UI
         public static Color Transparent => Color.FromArgb(0, 255, 255, 255);
         public static Color Black => Color.FromArgb(255, 0, 0, 0);
         public static Color White => Color.FromArgb(255, 255, 255, 255);
+        public static Color Red => Color.FromArgb(255, 255, 0, 0);
     }
 }
 

@@ -17,6 +17,14 @@ namespace Torrarex.Solitaire.View.Controls
 
         private MenuImageFlyoutItem _keyboardSelectedItem;
 
+        public GameMenuPanel()
+        {
+            // Subscribed first: the markup sets the MenuViewModel data context.
+            DataContextChanged += OnDataContextChanged;
+            InitializeComponent();
+            LayoutUpdated += GameMenuPanel_LayoutUpdated;
+        }
+
         public double PanelWidth
         {
             get

@@ -28,6 +28,18 @@ namespace Torrarex.Solitaire.View.Controls.Options
         }
         
         /// <summary>
+        /// Fills the links once, the first time the flyout loads.
+        /// </summary>
+        private void OnControlLoaded(object sender, RoutedEventArgs e)
+        {
+            var viewModel = DataContext as AboutOptionsViewModel;
+            if (viewModel?.Items?.Count == 0)
+            {
+                viewModel.Setup();
+            }
+        }
+
+        /// <summary>
         /// The ItemClick cast throws when an item isn't an OptionsFlyoutItem; a null item or a null
         /// command does nothing.
         /// </summary>

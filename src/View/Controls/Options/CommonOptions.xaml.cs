@@ -59,6 +59,7 @@ namespace Torrarex.Solitaire.View.Controls.Options
         public void ToggleSwitchToggled(object sender, RoutedEventArgs e)
         {
             var toggleSwitch = sender as ToggleSwitch;
+            Model?.SetOption(toggleSwitch?.Tag as string, toggleSwitch?.IsOn == true);
             // Only toggles with focus play the click; programmatic or binding-driven changes leave
             // the switch Unfocused and stay silent.
             if (toggleSwitch != null && toggleSwitch.FocusState != FocusState.Unfocused && _loaded)
@@ -73,6 +74,7 @@ namespace Torrarex.Solitaire.View.Controls.Options
         /// </summary>
         private void Slider_OnValueChangeComplete(object sender)
         {
+            Model.SetOption("SoundOn", SoundEffectsSlider.Value > 0);
             Model.AudioManager.PlaySound(CommonSounds.ButtonClick);
         }
 

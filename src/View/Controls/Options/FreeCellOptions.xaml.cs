@@ -14,6 +14,14 @@ namespace Torrarex.Solitaire.View.Controls.Options
         private int showTimeCounter;
         private FreeCellOptionsViewModel _viewModel;
 
+        public FreeCellOptions()
+        {
+            // Closes the menu once the numbered game is dealt; created first to see the markup's data context.
+            new PostSaveMenuCloser<FreeCellOptionsViewModel, Torrarex.Solitaire.GamePlayApi.GameOptions.FreeCellGameOptions>(this);
+            InitializeComponent();
+            Loaded += OnLoaded;
+        }
+
         /// <summary>
         /// Resets the one-time warning counter each time the control loads, so the seed warning
         /// shows again on every visit.
@@ -72,6 +80,11 @@ namespace Torrarex.Solitaire.View.Controls.Options
                 showTimeCounter++;
             }
 			this._viewModel.GamePlayKeyboardEnabled = true;
+        }
+
+        private void OnPlayClick(object sender, RoutedEventArgs e)
+        {
+            _viewModel?.PlaySeed(int.Parse(FreecellSeedField.Text));
         }
 
         /// <summary>

@@ -17,14 +17,14 @@ namespace Torrarex.Solitaire.View.Controls.Options
 	        HowToPlayOptionsViewModel viewModel = this.DataContext as HowToPlayOptionsViewModel;
             // Setup runs on every Loaded, and is skipped when DataContext is not a
             // HowToPlayOptionsViewModel.
-            viewModel?.Setup();
+            if (viewModel?.Items?.Count == 0) viewModel.Setup();
         }
 
 		private void OnClickByItem(object sender, ItemClickEventArgs e)
 		{
 			// The cast throws if an item is not an OptionsFlyoutItem; a null item or a null
 			// command does nothing.
-			DelegateCommand command = ((OptionsFlyoutItem)e.ClickedItem)?.Command;
+			System.Windows.Input.ICommand command = ((OptionsFlyoutItem)e.ClickedItem)?.Command;
 			command?.Execute(null);
 		}
 
@@ -36,7 +36,7 @@ namespace Torrarex.Solitaire.View.Controls.Options
 			OptionsFlyoutItem item = fwe?.DataContext as OptionsFlyoutItem;
 			if (item != null)
 			{
-				DelegateCommand command = item.Command;
+				System.Windows.Input.ICommand command = item.Command;
 				command?.Execute(null);
 			}
 		}

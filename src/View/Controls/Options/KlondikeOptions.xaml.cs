@@ -1,0 +1,43 @@
+using Torrarex.Solitaire.ViewModel.GamePage.Options;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+
+namespace Torrarex.Solitaire.View.Controls.Options
+{
+    /// <summary>
+    /// Klondike's options in the options panel; each choice goes to the view model, which saves it.
+    /// </summary>
+    public sealed partial class KlondikeOptions : UserControl
+    {
+        public KlondikeOptions()
+        {
+            InitializeComponent();
+        }
+
+        private KlondikeOptionsViewModel Model => DataContext as KlondikeOptionsViewModel;
+
+        private void OnDrawChanged(object sender, SelectionChangedEventArgs e)
+        {
+            if (Model != null && DrawComboBox.SelectedIndex >= 0)
+            {
+                Model.DrawIndex = DrawComboBox.SelectedIndex;
+            }
+        }
+
+        private void OnScoringChanged(object sender, SelectionChangedEventArgs e)
+        {
+            if (Model != null && ScoringComboBox.SelectedIndex >= 0)
+            {
+                Model.ScoringIndex = ScoringComboBox.SelectedIndex;
+            }
+        }
+
+        private void OnTimerToggled(object sender, RoutedEventArgs e)
+        {
+            if (Model != null)
+            {
+                Model.TimerOn = tsTimer.IsOn;
+            }
+        }
+    }
+}

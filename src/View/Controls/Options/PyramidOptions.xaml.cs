@@ -1,0 +1,24 @@
+using Torrarex.Solitaire.ViewModel.GamePage.Options;
+using Windows.UI.Xaml.Controls;
+
+namespace Torrarex.Solitaire.View.Controls.Options
+{
+    /// <summary>
+    /// Pyramid's options in the options panel: standard or timed.
+    /// </summary>
+    public sealed partial class PyramidOptions : UserControl
+    {
+        public PyramidOptions()
+        {
+            InitializeComponent();
+        }
+
+        private void OnModeChanged(object sender, SelectionChangedEventArgs e)
+        {
+            if (DataContext is PyramidOptionsViewModel model && ModeComboBox.SelectedIndex >= 0)
+            {
+                model.ModeIndex = ModeComboBox.SelectedIndex;
+            }
+        }
+    }
+}

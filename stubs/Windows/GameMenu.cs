@@ -1,0 +1,94 @@
+// Replacement of the platform types the game menu and its panels name (routed pointer handlers, transforms to the window, focus, the package's version).
+using System.Reflection;
+using Windows.Foundation;
+
+namespace Windows.UI.Xaml
+{
+    /// <summary>
+    /// Names an event for UIElement.AddHandler and RemoveHandler.
+    /// </summary>
+    public sealed class RoutedEvent
+    {
+    }
+}
+
+namespace Windows.UI.Xaml.Media
+{
+    /// <summary>
+    /// Maps an element's coordinates to another's; the window has no pixels, so positions and sizes stay as they are.
+    /// </summary>
+    public class GeneralTransform : DependencyObject
+    {
+        public Rect TransformBounds(Rect rect) => rect;
+
+        public Point TransformPoint(Point point) => point;
+    }
+}
+
+namespace Windows.UI.Input
+{
+    /// <summary>
+    /// Where a pointer is, relative to an element.
+    /// </summary>
+    public sealed class PointerPoint
+    {
+        internal PointerPoint(Point position)
+        {
+            Position = position;
+        }
+
+        public Point Position { get; }
+    }
+}
+
+namespace Windows.UI.Xaml.Input
+{
+    /// <summary>
+    /// The element that has the keyboard focus: the control focused last.
+    /// </summary>
+    public static class FocusManager
+    {
+        internal static object Focused { get; set; }
+
+        public static object GetFocusedElement() => Focused;
+    }
+}
+
+namespace Windows.ApplicationModel
+{
+    public struct PackageVersion
+    {
+        public ushort Major;
+        public ushort Minor;
+        public ushort Build;
+        public ushort Revision;
+    }
+
+    public sealed class PackageId
+    {
+        /// <summary>
+        /// The app's version: its assembly's.
+        /// </summary>
+        public PackageVersion Version
+        {
+            get
+            {
+                var version = (Assembly.GetEntryAssembly() ?? typeof(PackageId).Assembly).GetName().Version;
+                return new PackageVersion
+                {
+                    Major = (ushort)version.Major,
+                    Minor = (ushort)version.Minor,
+                    Build = (ushort)global::System.Math.Max(0, version.Build),
+                    Revision = (ushort)global::System.Math.Max(0, version.Revision)
+                };
+            }
+        }
+    }
+
+    public sealed class Package
+    {
+        public static Package Current { get; } = new Package();
+
+        public PackageId Id { get; } = new PackageId();
+    }
+}
