@@ -67,13 +67,13 @@ namespace Windows.ApplicationModel
     public sealed class PackageId
     {
         /// <summary>
-        /// The app's version: its assembly's.
+        /// The app's version: the version of the assembly it is built into.
         /// </summary>
         public PackageVersion Version
         {
             get
             {
-                var version = (Assembly.GetEntryAssembly() ?? typeof(PackageId).Assembly).GetName().Version;
+                var version = typeof(PackageId).Assembly.GetName().Version;
                 return new PackageVersion
                 {
                     Major = (ushort)version.Major,

@@ -13,6 +13,7 @@ using Torrarex.Win10.Core.Popup;
 using Torrarex.Win10.DailyChallenges.Logic;
 using Windows.System;
 using Windows.UI.Xaml;
+using Windows.UI.Xaml.Navigation;
 
 namespace Torrarex.Solitaire.ViewModel.GamePage
 {
@@ -41,7 +42,7 @@ namespace Torrarex.Solitaire.ViewModel.GamePage
         }
 
         /// <summary>
-        /// The menu's work is done (a page is left from it): the panel closes.
+        /// The page under the shown menu was left: the panel closes.
         /// </summary>
         public event EventHandler Updated;
 
@@ -96,6 +97,11 @@ namespace Torrarex.Solitaire.ViewModel.GamePage
                 KeyboardProcessor.KeyPressed += OnKeyPressed;
             }
 
+            if (NavigationManager != null)
+            {
+                NavigationManager.Navigated += OnNavigated;
+            }
+
             RaisePropertyChanged(nameof(HomeVisibility));
         }
 
@@ -110,6 +116,11 @@ namespace Torrarex.Solitaire.ViewModel.GamePage
             if (KeyboardProcessor != null)
             {
                 KeyboardProcessor.KeyPressed -= OnKeyPressed;
+            }
+
+            if (NavigationManager != null)
+            {
+                NavigationManager.Navigated -= OnNavigated;
             }
 
             if (_inputWasEnabled && IsGameRunning)
@@ -129,6 +140,11 @@ namespace Torrarex.Solitaire.ViewModel.GamePage
             }
         }
 
+        /// <summary>
+        /// The page under the menu is left: the menu closes.
+        /// </summary>
+        private void OnNavigated(object sender, NavigationEventArgs e) => Updated?.Invoke(this, EventArgs.Empty);
+
         private async void GoHome()
         {
             AudioManager?.PlaySound(CommonSounds.ButtonClick);
@@ -137,7 +153,6 @@ namespace Torrarex.Solitaire.ViewModel.GamePage
                 return;
             }
 
-            Updated?.Invoke(this, EventArgs.Empty);
             NavigationManager.GoBack(typeof(View.MainPage));
         }
 

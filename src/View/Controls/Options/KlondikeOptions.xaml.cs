@@ -18,17 +18,19 @@ namespace Torrarex.Solitaire.View.Controls.Options
 
         private void OnDrawChanged(object sender, SelectionChangedEventArgs e)
         {
-            if (Model != null && DrawComboBox.SelectedIndex >= 0)
+            var index = ((ComboBox)sender).SelectedIndex;
+            if (Model != null && index >= 0)
             {
-                Model.DrawIndex = DrawComboBox.SelectedIndex;
+                Model.DrawIndex = index;
             }
         }
 
         private void OnScoringChanged(object sender, SelectionChangedEventArgs e)
         {
-            if (Model != null && ScoringComboBox.SelectedIndex >= 0)
+            var index = ((ComboBox)sender).SelectedIndex;
+            if (Model != null && index >= 0)
             {
-                Model.ScoringIndex = ScoringComboBox.SelectedIndex;
+                Model.ScoringIndex = index;
             }
         }
 
@@ -36,7 +38,7 @@ namespace Torrarex.Solitaire.View.Controls.Options
         {
             if (Model != null)
             {
-                Model.TimerOn = tsTimer.IsOn;
+                Model.TimerOn = ((ToggleSwitch)sender).IsOn;
             }
         }
     }

@@ -15,9 +15,10 @@ namespace Torrarex.Solitaire.View.Controls.Options
 
         private void OnModeChanged(object sender, SelectionChangedEventArgs e)
         {
-            if (DataContext is PyramidOptionsViewModel model && ModeComboBox.SelectedIndex >= 0)
+            var index = ((ComboBox)sender).SelectedIndex;
+            if (DataContext is PyramidOptionsViewModel model && index >= 0)
             {
-                model.ModeIndex = ModeComboBox.SelectedIndex;
+                model.ModeIndex = index;
             }
         }
     }

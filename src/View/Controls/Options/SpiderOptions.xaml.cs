@@ -15,9 +15,10 @@ namespace Torrarex.Solitaire.View.Controls.Options
 
         private void OnSuitsChanged(object sender, SelectionChangedEventArgs e)
         {
-            if (DataContext is SpiderOptionsViewModel model && SuitsComboBox.SelectedIndex >= 0)
+            var index = ((ComboBox)sender).SelectedIndex;
+            if (DataContext is SpiderOptionsViewModel model && index >= 0)
             {
-                model.SuitsIndex = SuitsComboBox.SelectedIndex;
+                model.SuitsIndex = index;
             }
         }
     }

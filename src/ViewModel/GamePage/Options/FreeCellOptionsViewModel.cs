@@ -20,11 +20,6 @@ namespace Torrarex.Solitaire.ViewModel.GamePage.Options
         {
         }
 
-        /// <summary>
-        /// The number of the deal being played.
-        /// </summary>
-        public string Seed => GamePlay?.GetDeckSeed();
-
         public string PlayText => LocalizationManager.Instance.GetLocalizedString("Play/Content");
 
         /// <summary>
