@@ -21,15 +21,10 @@ namespace Torrarex.Solitaire.ViewModel.GamePage.Options
             _gameOptionService = gameOptionService;
             AudioManager = audioManager;
             ResetCommand = new RelayCommand(Reset);
-            Initialization = Load();
+            _ = Load();
         }
 
         public AudioManager AudioManager { get; }
-
-        /// <summary>
-        /// Completes when the saved options are loaded.
-        /// </summary>
-        public Task Initialization { get; }
 
         public ICommand ResetCommand { get; }
 

@@ -16,7 +16,7 @@ namespace Torrarex.Solitaire.ViewModel.GamePage.Options
     {
         public FreeCellOptionsViewModel(ISolitaireGamePlayFacade gamePlay, AudioManager audioManager,
             IPopupService popupService, KeyboardProcessor keyboardProcessor)
-            : base("FreeCell", null, gamePlay, audioManager, popupService, keyboardProcessor)
+            : base("FreeCell", null, gamePlay, audioManager)
         {
         }
 

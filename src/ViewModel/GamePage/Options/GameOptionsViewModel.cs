@@ -4,8 +4,6 @@ using Torrarex.Solitaire.GameEnvironmentService.GameOptions;
 using Torrarex.Solitaire.GamePlayApi;
 using Torrarex.Win10.Core.Audio;
 using Torrarex.Win10.Core.GameOptions;
-using Torrarex.Win10.Core.Input;
-using Torrarex.Win10.Core.Popup;
 
 namespace Torrarex.Solitaire.ViewModel.GamePage.Options
 {
@@ -20,24 +18,18 @@ namespace Torrarex.Solitaire.ViewModel.GamePage.Options
         private readonly string _modeName;
 
         protected GameOptionsViewModel(string modeName, IGameOptionService gameOptionService,
-            ISolitaireGamePlayFacade gamePlay, AudioManager audioManager, IPopupService popupService,
-            KeyboardProcessor keyboardProcessor)
-            : base(gamePlay, audioManager, popupService, keyboardProcessor)
+            ISolitaireGamePlayFacade gamePlay, AudioManager audioManager)
+            : base(gamePlay, audioManager)
         {
             _modeName = modeName;
             _gameOptionService = gameOptionService;
-            Initialization = Load();
+            _ = Load();
         }
 
         /// <summary>
         /// Raised once a change has been saved.
         /// </summary>
         public event EventHandler Updated;
-
-        /// <summary>
-        /// Completes when the saved options are loaded.
-        /// </summary>
-        public Task Initialization { get; }
 
         protected T Options { get; private set; } = new T();
 

@@ -16,7 +16,7 @@ namespace Torrarex.Solitaire.ViewModel.GamePage.Options
     {
         public KlondikeOptionsViewModel(IGameOptionService gameOptionService, ISolitaireGamePlayFacade gamePlay,
             AudioManager audioManager, IPopupService popupService, KeyboardProcessor keyboardProcessor)
-            : base("Klondike", gameOptionService, gamePlay, audioManager, popupService, keyboardProcessor)
+            : base("Klondike", gameOptionService, gamePlay, audioManager)
         {
         }
 

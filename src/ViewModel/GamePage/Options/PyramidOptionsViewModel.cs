@@ -16,7 +16,7 @@ namespace Torrarex.Solitaire.ViewModel.GamePage.Options
     {
         public PyramidOptionsViewModel(IGameOptionService gameOptionService, ISolitaireGamePlayFacade gamePlay,
             AudioManager audioManager, IPopupService popupService, KeyboardProcessor keyboardProcessor)
-            : base("Pyramid", gameOptionService, gamePlay, audioManager, popupService, keyboardProcessor)
+            : base("Pyramid", gameOptionService, gamePlay, audioManager)
         {
         }
 

@@ -16,7 +16,7 @@ namespace Torrarex.Solitaire.ViewModel.GamePage.Options
     {
         public SpiderOptionsViewModel(IGameOptionService gameOptionService, ISolitaireGamePlayFacade gamePlay,
             AudioManager audioManager, IPopupService popupService, KeyboardProcessor keyboardProcessor)
-            : base("Spider", gameOptionService, gamePlay, audioManager, popupService, keyboardProcessor)
+            : base("Spider", gameOptionService, gamePlay, audioManager)
         {
         }
 
