@@ -23,6 +23,9 @@ namespace Torrarex.Solitaire.View
         public GamePage()
         {
             this.InitializeComponent();
+            GameEndControl.AdsClicked = OnAdsClicked;
+            // The end screen's statistics open the statistics page.
+            UiHelper.FindChild<StackPanel>(GameEndControl, "StatItemsPanel").Tapped += (sender, e) => ShowStats();
         }
 
         private void UpdateContent()
@@ -43,6 +46,7 @@ namespace Torrarex.Solitaire.View
         {
             _viewModel = (GamePageViewModel)DataContext;
             _viewModel.CheckStartFue = this.StartFueFromDecision;
+            _viewModel.HidePreloaderAction = Service.PreloaderService.HidePreloadControl;
             _viewModel.NavigationManager.AttachRenderPanel(_viewModel.GameRenderer.RenderPanel);
             _viewModel.GameEndVisisbilityChanged += ViewModelOnGameEndVisisbilityChanged;
             _viewModel.HideMenu += OnHideEvent;

@@ -256,14 +256,31 @@ namespace Windows.UI.ViewManagement
         public Size PreferredMinSize { get; private set; }
         public bool IsFullScreenMode { get; private set; }
         public Rect VisibleBounds => Window.Current.Bounds;
+        public ApplicationViewBoundsMode DesiredBoundsMode { get; private set; }
+        public ApplicationViewTitleBar TitleBar { get; } = new ApplicationViewTitleBar();
+
+        public event TypedEventHandler<ApplicationView, object> VisibleBoundsChanged;
 
         public static ApplicationView GetForCurrentView() => Instance;
 
         public void SetPreferredMinSize(Size minSize) => PreferredMinSize = minSize;
 
-        public bool TryEnterFullScreenMode() => IsFullScreenMode = true;
+        public bool TryEnterFullScreenMode() => SetFullScreen(true);
 
-        public void ExitFullScreenMode() => IsFullScreenMode = false;
+        public void ExitFullScreenMode() => SetFullScreen(false);
+
+        public bool SetDesiredBoundsMode(ApplicationViewBoundsMode boundsMode)
+        {
+            DesiredBoundsMode = boundsMode;
+            return true;
+        }
+
+        private bool SetFullScreen(bool fullScreen)
+        {
+            IsFullScreenMode = fullScreen;
+            VisibleBoundsChanged?.Invoke(this, null);
+            return true;
+        }
     }
 }
 

@@ -27,6 +27,12 @@ namespace Torrarex.Solitaire.View.Controls
 
         public String ActiveMode { get; set; }
 
+        public FueControl()
+        {
+            InitializeComponent();
+            _context = ViewModel;
+        }
+
         private FueViewModel ViewModel
         {
             get { return _viewModel ?? (_viewModel = (FueViewModel)DataContext); }
@@ -201,6 +207,16 @@ namespace Torrarex.Solitaire.View.Controls
 
             if (FueClosed != null)
                 FueClosed(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Once hidden, the walkthrough gives the input back and stops listening for the next close.
+        /// </summary>
+        private void HideFueCompleted(object sender, object e)
+        {
+            hideFUE.Completed -= HideFueCompleted;
+            Visibility = Visibility.Collapsed;
+            _context.OnHide();
         }
 
         #endregion

@@ -21,6 +21,12 @@ namespace Torrarex.Solitaire.View.Controls
         private RelayCommand _extraDealButtonCommand;
         private RelayCommand _wildCardButtonCommand;
 
+        public OptInPopup(IPopupService popupService)
+        {
+            InitializeComponent();
+            _popupService = popupService;
+        }
+
         /// <summary>
         /// Order matters: the popup is closed with the service before the reference is dropped, and
         /// game input is re-enabled only after the popup is gone.

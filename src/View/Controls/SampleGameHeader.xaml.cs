@@ -23,6 +23,15 @@ namespace Torrarex.Solitaire.View.Controls
         private Random random;
         #endregion Private Fields
 
+        public SampleGameHeader()
+        {
+            InitializeComponent();
+            random = new Random();
+            ApplicationView.GetForCurrentView().VisibleBoundsChanged += SampleHeader_VisibleBoundsChanged;
+            ApplicationView.GetForCurrentView().TitleBar.IsVisibleChanged += TitleBar_IsVisibleChanged;
+            Window.Current.SizeChanged += Current_SizeChanged;
+        }
+
         #region EventHandlers
 
         /// <summary>

@@ -25,6 +25,15 @@ namespace Torrarex.Solitaire.View.Controls
     {
          Random random;
 
+        public SampleHeader()
+        {
+            InitializeComponent();
+            random = new Random();
+            ApplicationView.GetForCurrentView().VisibleBoundsChanged += SampleHeader_VisibleBoundsChanged;
+            ApplicationView.GetForCurrentView().TitleBar.IsVisibleChanged += TitleBar_IsVisibleChanged;
+            Window.Current.SizeChanged += Current_SizeChanged;
+        }
+
         /// <summary>
         /// Fullscreen mode hides the fullscreen icon, so the title text shifts right by 31 on the
         /// left and the negative right margin shrinks by 31, keeping its width the same (202 to

@@ -38,6 +38,12 @@ namespace Torrarex.Solitaire.View.Controls
         private double _elapsedTime;
         private TipControlViewModel _viewModel;
 
+        public TipControl()
+        {
+            InitializeComponent();
+            Loaded += OnLoaded;
+        }
+
         /// <summary>
         /// The view model is taken from DataContext at load time, so TriggerTip and the command
         /// handlers depend on Loaded having run first.

@@ -4,6 +4,7 @@ using Torrarex.Win10.Core.Audio;
 using Torrarex.Win10.Core.GameOptions;
 using Torrarex.Win10.Core.Mvvm;
 using System.Threading.Tasks;
+using Windows.UI.Xaml;
 
 namespace Torrarex.Solitaire.ViewModel.GamePage
 {
@@ -16,6 +17,8 @@ namespace Torrarex.Solitaire.ViewModel.GamePage
         private readonly IGameOptionService _gameOptionService;
         private CommonGameOptions _gameOptions;
         private ISolitaireGamePlayFacade _gamePlay;
+        private string _tipText;
+        private Visibility _tipVisibility = Visibility.Collapsed;
 
         public string CloseButtonContent
         {
@@ -34,6 +37,32 @@ namespace Torrarex.Solitaire.ViewModel.GamePage
         }
 
         public bool AlertsOn { get; private set; }
+
+        /// <summary>
+        /// The text of the tip shown last.
+        /// </summary>
+        public string TipText
+        {
+            get { return _tipText; }
+            private set
+            {
+                _tipText = value;
+                RaisePropertyChanged(nameof(TipText));
+            }
+        }
+
+        /// <summary>
+        /// Visible from TriggerTip until OnHide.
+        /// </summary>
+        public Visibility TipVisibility
+        {
+            get { return _tipVisibility; }
+            private set
+            {
+                _tipVisibility = value;
+                RaisePropertyChanged(nameof(TipVisibility));
+            }
+        }
 
         public AudioManager AudioManager { get; }
 
@@ -72,6 +101,31 @@ namespace Torrarex.Solitaire.ViewModel.GamePage
 
         public void OnHide()
         {
+            TipVisibility = Visibility.Collapsed;
+        }
+
+        /// <summary>
+        /// Shows the tip when tips are on: its TipId's localized text with {0}, {1}... replaced by its Args. True when
+        /// the tip is shown.
+        /// </summary>
+        public async Task<bool> TriggerTip(TipEventArgs e)
+        {
+            if (!await GetAlertsStatus())
+            {
+                return false;
+            }
+
+            var text = Localization.LocalizationManager.Instance.GetLocalizedString(e.TipId);
+            var argIndex = 0;
+            foreach (var arg in e.Args ?? new string[0])
+            {
+                text = text.Replace("{" + argIndex++ + "}", arg);
+            }
+
+            TipText = text;
+            TipVisibility = Visibility.Visible;
+            OnShow();
+            return true;
         }
 
         public async Task<bool> GetAlertsStatus()

@@ -10,6 +10,12 @@ namespace Torrarex.Solitaire.View.Controls.GameUI
     {
         private float _rememberMaxHeight;
 
+        public BottomControls()
+        {
+            InitializeComponent();
+            SizeChanged += OnSizeChanged;
+        }
+
         private void OnSizeChanged(object sender, SizeChangedEventArgs e)
         {
             //At a specific scale, buttons hit the out of screen limit.
