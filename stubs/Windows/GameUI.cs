@@ -50,3 +50,17 @@ namespace Windows.UI.ViewManagement
 namespace Windows.UI.Xaml.Documents
 {
 }
+
+namespace Windows.UI.Xaml.Input
+{
+    public enum FocusNavigationDirection
+    {
+        Next,
+        Previous,
+        Up,
+        Down,
+        Left,
+        Right,
+        None
+    }
+}

@@ -242,7 +242,7 @@ namespace Torrarex.Solitaire.ViewModel.GamePage
 
         private void OnBackClick()
         {
-            NavigationManager.GoBack(typeof(MainPage));
+            NavigationManager.GoBack(typeof(View.MainPage));
         }
 
 		#region Game parts
