@@ -27,11 +27,12 @@ namespace Torrarex.Win10.Core.Popup.Behaviour
     }
 
     /// <summary>
-    /// Pauses a game in progress when the popup is shown.
+    /// Pauses a game in progress when the popup is shown, and goes on with it when the popup closes.
     /// </summary>
     public class GamePauseBehaviour : DefaultPopupBehaviour
     {
         private readonly ISolitaireGamePlayFacade _gamePlay;
+        private bool _paused;
 
         public GamePauseBehaviour(ISolitaireGamePlayFacade gamePlay)
         {
@@ -40,8 +41,17 @@ namespace Torrarex.Win10.Core.Popup.Behaviour
 
         public override void OnShown(PopupBase popup)
         {
-            if (_gamePlay != null && _gamePlay.GetGameState() == GameState.InProgress)
+            _paused = _gamePlay != null && _gamePlay.GetGameState() == GameState.InProgress;
+            if (_paused)
                 _gamePlay.PauseGame();
+        }
+
+        public override void OnClosed(PopupBase popup)
+        {
+            // Turning the input back on resumes a paused game.
+            if (_paused && _gamePlay.GetGameState() == GameState.Paused)
+                _gamePlay.InputEnabled = true;
+            _paused = false;
         }
     }
 
