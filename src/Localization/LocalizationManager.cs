@@ -15,12 +15,12 @@ namespace Torrarex.Solitaire.Localization
         public static LocalizationManager Instance => _instance ?? (_instance = new LocalizationManager());
 
         /// <summary>
-        /// Looks the key up and fills each "[Name]" placeholder of the text with its value.
+        /// Looks the key up and fills each "[Name]" placeholder of the text with its value (none when null).
         /// </summary>
         public string GetLocalizedString(string key, KeyValuePair<string, string>[] replacements)
         {
             var text = GetLocalizedString(key);
-            foreach (var replacement in replacements)
+            foreach (var replacement in replacements ?? new KeyValuePair<string, string>[0])
             {
                 text = text.Replace("[" + replacement.Key + "]", replacement.Value);
             }
