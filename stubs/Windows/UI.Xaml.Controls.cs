@@ -123,6 +123,22 @@ namespace Windows.UI.Xaml.Controls
         public double FontSize { get; set; } = 15;
         public FontFamily FontFamily { get; set; }
         public bool IsEnabled { get; set; } = true;
+
+        /// <summary>
+        /// Whether the control takes input: it and every control around it are enabled.
+        /// </summary>
+        internal bool IsEnabledInTree
+        {
+            get
+            {
+                for (var element = (UIElement)this; element != null; element = element.VisualParent)
+                {
+                    if (element is Control control && !control.IsEnabled)
+                        return false;
+                }
+                return true;
+            }
+        }
         public bool IsTabStop { get; set; } = true;
         public int TabIndex { get; set; }
         public FocusState FocusState { get; private set; }
@@ -884,7 +900,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
 
         internal override void OnTapped(TappedRoutedEventArgs e, UIElement child)
         {
-            if (!IsEnabled)
+            if (!IsEnabledInTree)
                 return;
             OnClick();
             e.Handled = true;
