@@ -10,6 +10,13 @@ namespace Torrarex.Solitaire.View
     {
         private StatisticPageViewModel _viewModel;
 
+        public StatisticsPage()
+        {
+            InitializeComponent();
+            _viewModel = (StatisticPageViewModel)DataContext;
+            SizeChanged += OnSizeChanged;
+        }
+
         private void OnSizeChanged(object sender, SizeChangedEventArgs e)
         {
             UpdateContent();

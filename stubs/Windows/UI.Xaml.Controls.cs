@@ -428,8 +428,11 @@ namespace Windows.UI.Xaml.Controls
         public double VerticalOffset { get; private set; }
         public float ZoomFactor { get; private set; } = 1;
 
+        public event EventHandler<ScrollViewerViewChangingEventArgs> ViewChanging;
+
         public bool ChangeView(double? horizontalOffset, double? verticalOffset, float? zoomFactor)
         {
+            ViewChanging?.Invoke(this, new ScrollViewerViewChangingEventArgs());
             HorizontalOffset = horizontalOffset ?? HorizontalOffset;
             VerticalOffset = verticalOffset ?? VerticalOffset;
             ZoomFactor = zoomFactor ?? ZoomFactor;

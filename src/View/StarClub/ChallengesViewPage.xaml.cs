@@ -45,6 +45,23 @@ namespace Torrarex.Solitaire.View.StarClub
             base.OnLoaded(sender, e);
         }
 
+        protected override void OnUnloaded(object sender, RoutedEventArgs e)
+        {
+            var model = (ChallengesViewPageModel) this.DataContext;
+            this.svChallengeView.ViewChanging -= this.ScrollViewerOnViewChanging;
+            model.StarClubManager.ChallengeSelected -= OnStarClubChallengeSelected;
+            _layoutManager.Unregister();
+            base.OnUnloaded(sender, e);
+        }
+
+        /// <summary>
+        /// Scrolling the challenges stops the header's star animation.
+        /// </summary>
+        private void ScrollViewerOnViewChanging(object sender, ScrollViewerViewChangingEventArgs e)
+        {
+            _headerControl?.StopAnimation();
+        }
+
         private void InitializeLayouts()
         {
             // All four layouts must be added before Register, which receives the page's visual

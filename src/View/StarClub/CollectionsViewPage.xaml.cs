@@ -24,6 +24,7 @@ using Torrarex.Win10.Xaml.Toolkit.Controls;
 using Torrarex.Win10.News.View;
 using Torrarex.Win10.StarClub.Helpers;
 using Button = Windows.UI.Xaml.Controls.Button;
+using Animation = Torrarex.Win10.StarClub.View.Animations.Animation;
 using Torrarex.Win10.StarClub.View;
 using Windows.UI.Xaml.Media.Animation;
 using Torrarex.Solitaire.View.StarClub;
@@ -143,6 +144,7 @@ namespace Torrarex.Solitaire.View.StarClub
         public void OnHeaderLoaded(object sender, RoutedEventArgs e)
         {
             var headerControl = (HeaderControl)sender;
+            _headerControl = headerControl;
             var dataContext = (CollectionsViewPageModel)DataContext;
             headerControl.Initialize(dataContext.StarClubManager, dataContext.AudioManager);
         }

@@ -46,6 +46,11 @@ namespace Torrarex.Solitaire.View.StarClub
         }
         public event RoutedEventHandler HeaderLoaded;
 
+        public HeaderMenu()
+        {
+            InitializeComponent();
+        }
+
         private void OnHeaderMenuButtonClick(object sender, MenuButtonClickEventArgs e)
         {
             switch (e.ActionType)

@@ -47,6 +47,25 @@ namespace Torrarex.Solitaire.ViewModel.StarClub
         public ICommand AdsClickCommand { get; private set; }
 
         /// <summary>
+        /// Initializes a new instance of the <see cref="PackViewPageModel"/> class.
+        /// </summary>
+        /// <param name="starClubManager">The star club manager instance.</param>
+        /// <param name="navigationManager">The navigation manager instance.</param>
+        /// <param name="audioManager">The AudioManager instance.</param>
+        /// <param name="keyboardProcessor">The keyboard processor instance.</param>
+        public PackViewPageModel(IStarClubManager starClubManager, INavigationManager navigationManager,
+            AudioManager audioManager, KeyboardProcessor keyboardProcessor)
+            : base(navigationManager, keyboardProcessor)
+        {
+            StarClubManager = starClubManager;
+            AudioManager = audioManager;
+            PackControlViewModel = new StarClubPackControlViewModel(starClubManager, audioManager, navigationManager,
+                keyboardProcessor);
+            GoBackCommand = new RelayCommand(GoBack);
+            AdsClickCommand = new RelayCommand(OnAdsClickCommand);
+        }
+
+        /// <summary>
         /// Initializes asynchronous.
         /// </summary>
         /// <param name="worldId">The world identifier.</param>

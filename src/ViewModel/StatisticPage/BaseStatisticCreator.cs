@@ -242,7 +242,7 @@ namespace Torrarex.Solitaire.ViewModel.StatisticPage
         /// </summary>
         private async Task CreatePyramidStatistic(List<StatisticsTileDataItem> list, GamesStatisticsData gamesStaitsticsData)
         {
-            string comboTitleSelectedItem = "Pyramid";
+            string comboTitleSelectedItem = _titlePyramidStandard;
             var gameOption = (await this._gameOptionService.GetOrLoadOptions("Pyramid")) as PyramidGameOptions;
 
             if (gameOption != null)
