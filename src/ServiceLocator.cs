@@ -167,7 +167,7 @@ namespace Torrarex.Solitaire
         }
 
         public IStatistics Statistics =>
-            _statistics ?? (_statistics = new Statistics(GamePlay, _statisticService));
+            _statistics ?? (_statistics = new Statistics(GamePlay, StatisticService));
 
         public DcStatisticController DcStatisticController
         {
@@ -195,7 +195,7 @@ namespace Torrarex.Solitaire
                 if (_popupService != null)
                     return _popupService;
                 _popupService =
-                    new PopupService(Win10.Core.Popup.PopupService.ServiceMode.Default, AudioManager);
+                    new Win10.Core.Popup.PopupService.PopupService(Win10.Core.Popup.PopupService.ServiceMode.Default, AudioManager);
                 // Creating the popup service also creates the shortcut manager, so the first read
                 // of PopupService is what brings keyboard shortcuts into being; nothing else here
                 // assigns _shortcutManager.
@@ -324,7 +324,7 @@ namespace Torrarex.Solitaire
                 // never reaches PopupService or AudioManager. PopupService depends on the
                 // preloader through the shortcut manager, so sharing them here would make the two
                 // getters call each other without end.
-                var popupService = new PopupService(Win10.Core.Popup.PopupService.ServiceMode.Empty,
+                var popupService = new Win10.Core.Popup.PopupService.PopupService(Win10.Core.Popup.PopupService.ServiceMode.Empty,
                     new SilentAudioManager());
                 _preloaderService = new PreloaderService(popupService);
                 return _preloaderService;
@@ -381,6 +381,13 @@ namespace Torrarex.Solitaire
         public SafePointService ManifestSafePointService
             => _manifestSafePointService ?? (_manifestSafePointService = new SafePointService());
 
+        /// <summary>
+        /// The services that keep part of the user's data and are told when the user-data flow has
+        /// brought it in; the game progress joins them only as an extension of the data manager.
+        /// </summary>
+        private Dictionary<Type, IUserDataFlowExtension> UserDataFlowExtensions
+            => _userDataFlowExtensions ?? (_userDataFlowExtensions = new Dictionary<Type, IUserDataFlowExtension>());
+
         private Dictionary<Type, IUserDataFlowExtension> UserDataManagerExtensions
             =>
             _userDataManagerExtensions ?? (_userDataManagerExtensions =
@@ -424,6 +431,7 @@ namespace Torrarex.Solitaire
                 // UserDataManager again and must get this same instance instead of building a
                 // second one.
                 Task.Factory.StartNew(() => UITask.Run(() => manager.LoadExtensions(UserDataManagerExtensions)));
+                Task.Factory.StartNew(() => UITask.Run(() => StartUserDataFlow(manager)));
                 return _userDataManager;
             }
         }
@@ -550,6 +558,9 @@ namespace Torrarex.Solitaire
                     CoreExceptionHelper, PremiumService));
             }
         }
+
+        public INewsModuleService NewsService
+            => _newsService ?? (_newsService = new NewsModuleService(GlobalStorage, PopupService, UserDataManager));
 
         public ApplicationUpdateManager ApplicationUpdateManager
             =>

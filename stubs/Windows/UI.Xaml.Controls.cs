@@ -125,6 +125,7 @@ namespace Windows.UI.Xaml.Controls
         public bool IsEnabled { get; set; } = true;
         public bool IsTabStop { get; set; } = true;
         public int TabIndex { get; set; }
+        public KeyboardNavigationMode TabNavigation { get; set; }
         public FocusState FocusState { get; private set; }
 
         public bool Focus(FocusState value)

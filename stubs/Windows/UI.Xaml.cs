@@ -524,6 +524,7 @@ namespace Windows.UI.Xaml
         public HorizontalAlignment HorizontalAlignment { get; set; } = HorizontalAlignment.Stretch;
         public VerticalAlignment VerticalAlignment { get; set; } = VerticalAlignment.Stretch;
         public Style Style { get; set; }
+        public FlowDirection FlowDirection { get; set; }
         public bool IsLoaded { get; private set; }
         public DependencyObject Parent => VisualParent;
 

@@ -57,7 +57,7 @@ namespace Torrarex.Solitaire.View.StarClub
         /// <summary>
         /// Scrolling the challenges stops the header's star animation.
         /// </summary>
-        private void ScrollViewerOnViewChanging(object sender, ScrollViewerViewChangingEventArgs e)
+        private void ScrollViewerOnViewChanging(object sender, Windows.UI.Xaml.Controls.ScrollViewerViewChangingEventArgs e)
         {
             _headerControl?.StopAnimation();
         }

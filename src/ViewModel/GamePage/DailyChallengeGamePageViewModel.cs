@@ -712,7 +712,7 @@ namespace Torrarex.Solitaire.ViewModel.GamePage
         private void GoalControlOnCancelButtonClick()
         {
             // Cancelling the goal popup navigates back to the daily challenge page.
-            NavigationManager.GoBack(typeof(DailyChallengePage));
+            NavigationManager.GoBack(typeof(View.DailyChallengePage));
         }
 
         #endregion

@@ -1,6 +1,4 @@
 // Replacement of the maker's core library (Torrarex.Win10.Core.Popup.PopupService): shows popups in a layer over the page.
-global using PopupService = Torrarex.Win10.Core.Popup.PopupService.PopupService;
-
 using System;
 using System.Collections.Generic;
 using System.Linq;
