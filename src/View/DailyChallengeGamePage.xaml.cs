@@ -28,6 +28,7 @@ namespace Torrarex.Solitaire.View
     using System;
     using System.CodeDom.Compiler;
     using System.Collections.Generic;
+    using System.Linq;
     using System.Threading.Tasks;
     using Windows.UI.Input;
     using Windows.UI.Xaml;
@@ -49,6 +50,20 @@ namespace Torrarex.Solitaire.View
         public DailyChallengeGamePage()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// OnNavigatedTo has taken the view model by then: the sounds are registered and the
+        /// breakpoint layouts bound to the page's visual states.
+        /// </summary>
+        protected override void OnLoaded(object sender, RoutedEventArgs e)
+        {
+            RegisterSounds();
+            PointerVisualizationSettings.GetForCurrentView().IsContactFeedbackEnabled = false;
+            PointerVisualizationSettings.GetForCurrentView().IsBarrelButtonFeedbackEnabled = false;
+            _breakPointsVisualStateGroup = VisualStateManager.GetVisualStateGroups(Root).ToList();
+            InitializeLayouts();
+            base.OnLoaded(sender, e);
         }
 
         private void InitializeLayouts()

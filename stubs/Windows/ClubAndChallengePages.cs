@@ -1,30 +1,4 @@
-// Replacement of the platform types the statistics, daily challenge and Star Club pages name (pointer feedback, bounds mode, flow direction, tab navigation, CollectionViewSource, ViewChanging).
-namespace Windows.UI.Input
-{
-    /// <summary>
-    /// Whether touch and pen contacts show feedback in the current view.
-    /// </summary>
-    public sealed class PointerVisualizationSettings
-    {
-        private static readonly PointerVisualizationSettings Current = new PointerVisualizationSettings();
-
-        public bool IsContactFeedbackEnabled { get; set; } = true;
-
-        public bool IsBarrelButtonFeedbackEnabled { get; set; } = true;
-
-        public static PointerVisualizationSettings GetForCurrentView() => Current;
-    }
-}
-
-namespace Windows.UI.ViewManagement
-{
-    public enum ApplicationViewBoundsMode
-    {
-        UseVisible,
-        UseCoreWindow
-    }
-}
-
+// Replacement of the platform types the statistics, daily challenge and Star Club pages name (flow direction, tab navigation, CollectionViewSource, ViewChanging).
 namespace Windows.UI.Xaml
 {
     public enum FlowDirection

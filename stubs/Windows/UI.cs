@@ -264,14 +264,6 @@ namespace Windows.UI.ViewManagement
         public bool TryEnterFullScreenMode() => IsFullScreenMode = true;
 
         public void ExitFullScreenMode() => IsFullScreenMode = false;
-
-        public ApplicationViewBoundsMode DesiredBoundsMode { get; private set; }
-
-        public bool SetDesiredBoundsMode(ApplicationViewBoundsMode boundsMode)
-        {
-            DesiredBoundsMode = boundsMode;
-            return true;
-        }
     }
 }
 

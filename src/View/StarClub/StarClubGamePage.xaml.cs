@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Torrarex.Solitaire.View.Controls;
 using Torrarex.Solitaire.Localization;
+using Torrarex.Solitaire.Navigation;
 using Torrarex.Solitaire.ViewModel.GamePage;
 using Torrarex.Solitaire.ViewModel.StarClub;
 using Torrarex.Win10.Core.Audio;
@@ -91,18 +92,30 @@ namespace Torrarex.Solitaire.View.StarClub
 
         protected override async void OnNavigatedTo(NavigationEventArgs e)
         {
-            _viewModel = (StarClubGamePageViewModel)e.Parameter;
+            _viewModel = (StarClubGamePageViewModel)DataContext;
 
             vbGoal.DataContext = _viewModel;
 
+            _viewModel.NavigationManager.AttachRenderPanel(_viewModel.GameRenderer.RenderPanel);
+
             CreateStartControl();
 
-            GameDCUI.Setup(_viewModel.StarClubViewModel);
+            _viewModel.GameStarted += OnGameStarted;
+            _viewModel.GameRestarted += OnGameRestarted;
 
-            GameMenuPanel.GameStarted += OnGameStarted;
-            GameMenuPanel.GameRestarted += OnGameRestarted;
+            // As on the daily challenge game page: the previous game page must have stopped its
+            // game before this one starts.
+            await GamePageViewModel.GameStoppedTask;
+            GamePageViewModel.ResetGameStoppedTask();
 
-            GameMenuPanel.DataContext = _viewModel;
+            var actions = new Dictionary<GamePageViewModelActions, MulticastDelegate>
+            {
+                { GamePageViewModelActions.BackNavigation, new Action(() => ProcessBackNavigation()) },
+                { GamePageViewModelActions.GameEndNavigation, new Action(GameEndProcessBackNavigation) },
+                { GamePageViewModelActions.GameEndNavigationCollect, new Action(GameEndProcessCollectAndBackNavigation) },
+                { GamePageViewModelActions.OpenSettings, new Action(OpenOptionsFlyout) }
+            };
+            _viewModel.StartGame((StarClubGamePlayNavigationArgs)e.Parameter, actions);
         }
 
         private void OnPageLayoutUpdate(object sender, object e)

@@ -4,6 +4,8 @@ using System.Globalization;
 using System.Threading.Tasks;
 using Torrarex.GameEngine.Core;
 using Torrarex.Solitaire.GamePlayApi;
+using Torrarex.Solitaire.GamePlayApi.CompleteArgs;
+using Torrarex.Solitaire.Extensions;
 using Torrarex.Solitaire.GameEnvironmentService.Animations;
 using Torrarex.Solitaire.GameEnvironmentService.GameOptions;
 using Torrarex.Solitaire.GameEnvironmentService.Statistics;
@@ -446,6 +448,38 @@ namespace Torrarex.Solitaire.ViewModel.StarClub
             GamePlay.NewDealButtonPressed -= OnNewDealButtonPressed;
             GamePlay.GameRestartedEvent -= OnGameRestarted;
             GamePlay.GameCompleted -= OnSessionComplete;
+        }
+
+        /// <summary>
+        /// The end of a challenge's game: a win shows the completed popup (collect goes back with the
+        /// stars), any other result the failed popup (back, or try again).
+        /// </summary>
+        protected override void OnSessionComplete(object sender, BaseSessionCompleteArgs args)
+        {
+            if (!(args is ChallengeSessionCompleteArgs completedArgs)) return;
+            HeaderText = completedArgs.GameResult == GameResult.Win
+                ? CongratulationsTitleContent
+                : GameOverTitleContent;
+            if (completedArgs.GameResult == GameResult.Win)
+            {
+                ShowStarClubCompletedPopup(new ChallengeGameendCompletePopupViewModel(GamePagePopupService, null)
+                {
+                    AudioManager = AudioManager,
+                    ScoreText = completedArgs.Scores.FormatComma(),
+                    GoalText = completedArgs.ShortGoalDescription,
+                    NavigateBackCommand = GameEndNavigationCollectCallBack
+                });
+            }
+            else
+            {
+                ShowStarClubFailedPopup(new ChallengeGameendFaildPopupViewModel(GamePagePopupService, null)
+                {
+                    ScoreText = completedArgs.Scores.FormatComma(),
+                    GoalText = completedArgs.ShortGoalDescription,
+                    NavigateBackCallback = GameEndnavigationCallback,
+                    TryAgainCallback = OnTryAgain
+                });
+            }
         }
 
         /// <summary>
