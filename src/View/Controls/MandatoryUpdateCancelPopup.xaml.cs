@@ -82,6 +82,7 @@ namespace Torrarex.Solitaire.View.Controls
             // A hard cast, so a DataContext of another type throws here instead of leaving the
             // model null.
             _model = (MandatoryUpdateCancelPopupModel)DataContext;
+            ArkPopUPControl.Button01ClickCommand = ClickContinueCommand;
         }
 
         /// <summary>

@@ -91,6 +91,8 @@ namespace Torrarex.Solitaire.View.Controls
             // A hard cast: a DataContext of another type throws, while a missing one leaves _model
             // null.
             _model = (MandatoryUpdateConfirmationPopupModel)DataContext;
+            ArkPopUPControl.Button01ClickCommand = ClickContinueCommand;
+            ArkPopUPControl.Button02ClickCommand = CloseButtonCommand;
         }
 
         /// <summary>
