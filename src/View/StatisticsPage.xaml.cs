@@ -83,7 +83,7 @@ namespace Torrarex.Solitaire.View
             // as strings.
             var tag = (string)comboBox.Tag;
 
-            _viewModel.ChangeContentInSection(tag, itemText);
+            _viewModel?.ChangeContentInSection(tag, itemText);
         }
 
         private void OnMenuButtonClick(object sender, MenuButtonClickEventArgs e)
