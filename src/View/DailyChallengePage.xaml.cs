@@ -1,12 +1,15 @@
 using System;
+using System.Linq;
 using Torrarex.Solitaire.ViewModel.DailyChallengePage;
 using Torrarex.Win10.Core.Audio;
 using Torrarex.Win10.Core.Extensions;
 using Torrarex.Win10.Core.Mvvm;
 using Torrarex.Win10.DailyChallenges;
 using Torrarex.Win10.DailyChallenges.DCWinFlow.Helpers;
+using Torrarex.Win10.Xaml.Toolkit;
 using Torrarex.Win10.Xaml.Toolkit.Controls;
 using Windows.UI;
+using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Navigation;
@@ -17,6 +20,7 @@ namespace Torrarex.Solitaire.View
 	{
 		private DailyChallengePageViewModel _viewModel;
 		private bool _skipped;
+		private readonly LayoutManager _layoutManager = new LayoutManager();
 
 		// 構造函数
 		public DailyChallengePage()
@@ -73,6 +77,24 @@ namespace Torrarex.Solitaire.View
 				_viewModel.DailyChallengeContext.DailyChallengeManager.GoMainPage();
 				return;
 			}
+		}
+
+		/// <summary>
+		/// The header's visual state follows the window's width through the daily challenge layouts.
+		/// </summary>
+		protected override void OnLoaded(object sender, RoutedEventArgs e)
+		{
+			_layoutManager.AddLayout(new Model.Layouts.DcPage.DefaultLayout());
+			_layoutManager.AddLayout(new Model.Layouts.DcPage.HeaderSmallLayout());
+			_layoutManager.Register(this, VisualStateManager.GetVisualStateGroups(MainGrid).ToList());
+			_layoutManager.ListenWindowSizeChangeEvent = true;
+			base.OnLoaded(sender, e);
+		}
+
+		protected override void OnUnloaded(object sender, RoutedEventArgs e)
+		{
+			_layoutManager.Unregister();
+			base.OnUnloaded(sender, e);
 		}
 
 		/// <summary>
