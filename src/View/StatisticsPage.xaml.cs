@@ -10,6 +10,13 @@ namespace Torrarex.Solitaire.View
     {
         private StatisticPageViewModel _viewModel;
 
+        public StatisticsPage()
+        {
+            InitializeComponent();
+            _viewModel = (StatisticPageViewModel)DataContext;
+            SizeChanged += OnSizeChanged;
+        }
+
         private void OnSizeChanged(object sender, SizeChangedEventArgs e)
         {
             UpdateContent();
@@ -76,7 +83,7 @@ namespace Torrarex.Solitaire.View
             // as strings.
             var tag = (string)comboBox.Tag;
 
-            _viewModel.ChangeContentInSection(tag, itemText);
+            _viewModel?.ChangeContentInSection(tag, itemText);
         }
 
         private void OnMenuButtonClick(object sender, MenuButtonClickEventArgs e)

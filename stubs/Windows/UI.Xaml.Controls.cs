@@ -141,6 +141,7 @@ namespace Windows.UI.Xaml.Controls
         }
         public bool IsTabStop { get; set; } = true;
         public int TabIndex { get; set; }
+        public KeyboardNavigationMode TabNavigation { get; set; }
         public FocusState FocusState { get; private set; }
 
         public bool Focus(FocusState value)
@@ -445,8 +446,11 @@ namespace Windows.UI.Xaml.Controls
         public double VerticalOffset { get; private set; }
         public float ZoomFactor { get; private set; } = 1;
 
+        public event EventHandler<ScrollViewerViewChangingEventArgs> ViewChanging;
+
         public bool ChangeView(double? horizontalOffset, double? verticalOffset, float? zoomFactor)
         {
+            ViewChanging?.Invoke(this, new ScrollViewerViewChangingEventArgs());
             HorizontalOffset = horizontalOffset ?? HorizontalOffset;
             VerticalOffset = verticalOffset ?? VerticalOffset;
             ZoomFactor = zoomFactor ?? ZoomFactor;
