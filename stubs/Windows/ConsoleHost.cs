@@ -44,6 +44,7 @@ namespace Windows.UI.Xaml
                 }
                 while (line != null);
             }) { IsBackground = true };
+            Settle(output);
             output.Write(Print());
             reader.Start();
             while (true)
@@ -72,7 +73,7 @@ namespace Windows.UI.Xaml
                 try
                 {
                     Handle(next);
-                    RunPending(output);
+                    Settle(output);
                 }
                 catch (Exception ex)
                 {
@@ -80,6 +81,21 @@ namespace Windows.UI.Xaml
                 }
                 output.Write(Print());
             }
+        }
+
+        /// <summary>
+        /// Runs the work the input caused until the window has been quiet for a quarter of a second (three seconds at
+        /// most), so that what is printed is what the input led to.
+        /// </summary>
+        private static void Settle(TextWriter output)
+        {
+            var dispatcher = Window.Current.Dispatcher;
+            var until = DateTime.UtcNow.AddSeconds(3);
+            do
+            {
+                RunPending(output);
+            }
+            while (dispatcher.WaitForWork(TimeSpan.FromMilliseconds(250)) && DateTime.UtcNow < until);
         }
 
         private static void RunPending(TextWriter output)

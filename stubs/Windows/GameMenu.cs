@@ -1,5 +1,7 @@
 // Replacement of the platform types the game menu and its panels name (routed pointer handlers, transforms to the window, focus, the package's version).
+using System.Collections.Generic;
 using System.Reflection;
+using Windows.UI.Xaml.Controls;
 using Windows.Foundation;
 
 namespace Windows.UI.Xaml
@@ -51,6 +53,32 @@ namespace Windows.UI.Xaml.Input
         internal static object Focused { get; set; }
 
         public static object GetFocusedElement() => Focused;
+
+        /// <summary>
+        /// Moves the focus to the next (Next, Down, Right) or previous focusable control of the window, in tree order.
+        /// </summary>
+        public static bool TryMoveFocus(FocusNavigationDirection direction)
+        {
+            var controls = new List<Control>();
+            Collect(Window.Current.Content, controls);
+            if (controls.Count == 0 || direction == FocusNavigationDirection.None)
+                return false;
+            var index = controls.IndexOf(Focused as Control);
+            var back = direction == FocusNavigationDirection.Previous || direction == FocusNavigationDirection.Up ||
+                       direction == FocusNavigationDirection.Left;
+            index = back ? (index <= 0 ? controls.Count - 1 : index - 1) : (index + 1) % controls.Count;
+            return controls[index].Focus(FocusState.Keyboard);
+        }
+
+        private static void Collect(UIElement element, List<Control> controls)
+        {
+            if (element == null || element.Visibility == Visibility.Collapsed)
+                return;
+            if (element is Control control && control.IsTabStop && control.IsEnabled)
+                controls.Add(control);
+            foreach (var child in element.VisualChildren)
+                Collect(child, controls);
+        }
     }
 }
 

@@ -72,6 +72,7 @@ namespace Windows.UI.Xaml
         public static void Launch(ApplicationInitializationCallback callback)
         {
             Window.Current = new Window();
+            Windows.UI.Xaml.Controls.Primitives.Popup.OpenPopups.Clear();
             SynchronizationContext.SetSynchronizationContext(new DispatcherSynchronizationContext(Window.Current.Dispatcher));
             callback(new ApplicationInitializationCallbackParams());
             Current.OnLaunched(new LaunchActivatedEventArgs());

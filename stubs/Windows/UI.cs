@@ -120,9 +120,9 @@ namespace Windows.UI.Core
         }
 
         /// <summary>
-        /// Waits until work is queued, a timer is due or the timeout passes.
+        /// Waits until work is queued, a timer is due or the timeout passes; false when the timeout passed.
         /// </summary>
-        internal void WaitForWork(TimeSpan timeout)
+        internal bool WaitForWork(TimeSpan timeout)
         {
             var until = timeout == Timeout.InfiniteTimeSpan ? DateTime.MaxValue : DateTime.UtcNow + timeout;
             lock (_queue)
@@ -134,9 +134,10 @@ namespace Windows.UI.Core
                         next = timer.DueTime < next ? timer.DueTime : next;
                     var wait = next - DateTime.UtcNow;
                     if (wait <= TimeSpan.Zero)
-                        return;
+                        return next < until;
                     Monitor.Wait(_queue, wait > TimeSpan.FromHours(1) ? TimeSpan.FromHours(1) : wait);
                 }
+                return true;
             }
         }
 

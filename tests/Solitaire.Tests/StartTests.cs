@@ -1,6 +1,7 @@
 using System.Linq;
+using Microsoft.CasualGames;
 using Torrarex.Solitaire;
-using Windows.UI.Xaml;
+using Torrarex.Solitaire.View;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -10,14 +11,15 @@ namespace Solitaire.Tests
     public class StartTests
     {
         [Fact]
-        public void LaunchShowsTheSplashInTheHostPage()
+        public void LaunchShowsTheSplashInTheHostPageThenTheMainPage()
         {
-            Application.Launch(p => new App());
+            ExtendedSplash splash = null;
+            AppHost.Launch(() => splash = AppHost.Page as ExtendedSplash);
 
-            var host = Assert.IsType<HostPage>(Window.Current.Content);
-            Assert.IsType<ExtendedSplash>(host.XamlFrame.Content);
-            Assert.Contains("ExtendedSplash", ConsoleHost.Print());
-            Assert.Equal(Microsoft.CasualGames.AnalyticsEvent.AppLaunched, Microsoft.CasualGames.Analytics.Instance.Tracked.Last().Key);
+            Assert.NotNull(splash);
+            AppHost.Until(() => AppHost.Page is MainPage);
+            Assert.Contains("Klondike", AppHost.Screen);
+            Assert.Equal(AnalyticsEvent.AppLaunched, Analytics.Instance.Tracked.First().Key);
         }
     }
 }

@@ -1,0 +1,97 @@
+using System;
+using System.IO;
+using System.Threading;
+using Torrarex.Solitaire;
+using Windows.UI.Core;
+using Windows.UI.Xaml;
+
+namespace Solitaire.Tests
+{
+    /// <summary>
+    /// Starts the app as the start command does, on a data folder of the test run's own, and types the user's input.
+    /// </summary>
+    public static class AppHost
+    {
+        public static readonly string DataFolder = Path.Combine(Path.GetTempPath(), "solitaire-tests-" + Guid.NewGuid().ToString("N"));
+
+        public static readonly string RepositoryRoot = FindRoot();
+
+        static AppHost()
+        {
+            Environment.SetEnvironmentVariable("SOLITAIRE_DATA", DataFolder);
+            UseManifest(Path.Combine(RepositoryRoot, "stubs", "Server", "manifest.json"));
+        }
+
+        public static HostPage Host => (HostPage)global::Windows.UI.Xaml.Window.Current.Content;
+
+        public static object Page => Host.XamlFrame.Content;
+
+        public static string Screen => ConsoleHost.Print();
+
+        public static void UseManifest(string path) =>
+            Environment.SetEnvironmentVariable("SOLITAIRE_MANIFEST_URL", new Uri(path).AbsoluteUri);
+
+        /// <summary>
+        /// Launches the app (a restart when it ran before: new services over the same data folder) and waits for the
+        /// main page; the news popup that opens on a first start is closed.
+        /// </summary>
+        public static void Start()
+        {
+            Launch();
+            Until(() => Page is Torrarex.Solitaire.View.MainPage);
+            Until(() => !Screen.Contains("Popup") || ConsoleHost.Find("NewsCloseButton") != null);
+            if (ConsoleHost.Find("NewsCloseButton") != null)
+                Type("tap NewsCloseButton");
+        }
+
+        /// <summary>
+        /// Launches the app; the action runs on the UI thread right after the launch, before any queued work.
+        /// </summary>
+        public static void Launch(Action afterLaunch = null) => Application.Launch(p =>
+        {
+            new App();
+            if (afterLaunch != null)
+                _ = global::Windows.UI.Xaml.Window.Current.Dispatcher.RunAsync(CoreDispatcherPriority.Normal, () => afterLaunch());
+        });
+
+        /// <summary>
+        /// Types one input line and runs the work it causes.
+        /// </summary>
+        public static void Type(string line)
+        {
+            ConsoleHost.HandleLine(line);
+            Settle();
+        }
+
+        /// <summary>
+        /// Runs the UI thread's work until the condition holds; fails after ten seconds.
+        /// </summary>
+        public static void Until(Func<bool> condition)
+        {
+            var until = DateTime.UtcNow.AddSeconds(10);
+            while (!condition())
+            {
+                if (DateTime.UtcNow > until)
+                    throw new TimeoutException("The window never reached the expected state:\n" + Screen);
+                Settle();
+            }
+        }
+
+        private static void Settle()
+        {
+            for (var i = 0; i < 5; i++)
+            {
+                global::Windows.UI.Xaml.Window.Current.Dispatcher.ProcessEvents(CoreProcessEventsOption.ProcessAllIfPresent);
+                Thread.Sleep(10);
+            }
+        }
+
+        private static string FindRoot()
+        {
+            var folder = AppContext.BaseDirectory;
+            while (!File.Exists(Path.Combine(folder, "stubs", "Server", "manifest.json")))
+                folder = Path.GetDirectoryName(folder);
+            return folder;
+        }
+    }
+}
