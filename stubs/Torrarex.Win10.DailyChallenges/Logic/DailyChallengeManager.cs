@@ -66,7 +66,16 @@ namespace Torrarex.Win10.DailyChallenges.Logic
         private async Task LoadCoreAsync()
         {
             _userData = await _userDataManager.LoadAsync<DcUserData>(UserDataKey) ?? new DcUserData();
-            var section = await _globalStorage.GetSection(ManifestSectionName);
+            JsonElement? section = null;
+            try
+            {
+                section = await _globalStorage.GetSection(ManifestSectionName);
+            }
+            catch (InvalidOperationException)
+            {
+                // Offline: the progress is there, the challenges are not; the next load tries the manifest again.
+                _loading = null;
+            }
             if (section.HasValue)
             {
                 _section = section.Value.Deserialize<DailyChallengeSection>(
