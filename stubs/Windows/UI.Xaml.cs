@@ -104,6 +104,8 @@ namespace Windows.UI.Xaml
 
         public CoreDispatcher Dispatcher { get; }
         public CoreWindow CoreWindow { get; }
+
+        internal SystemNavigationManager SystemNavigation { get; } = new SystemNavigationManager();
         public Rect Bounds { get; private set; } = new Rect(0, 0, 1280, 800);
         public bool Visible { get; private set; }
 

@@ -232,13 +232,14 @@ namespace Windows.UI.Core
 
     public sealed class SystemNavigationManager
     {
-        private static readonly SystemNavigationManager Instance = new SystemNavigationManager();
-
         public AppViewBackButtonVisibility AppViewBackButtonVisibility { get; set; }
 
         public event EventHandler<BackRequestedEventArgs> BackRequested;
 
-        public static SystemNavigationManager GetForCurrentView() => Instance;
+        /// <summary>
+        /// The window's own: a relaunch (a new window) does not get the back requests of the earlier app.
+        /// </summary>
+        public static SystemNavigationManager GetForCurrentView() => Window.Current.SystemNavigation;
 
         internal bool RaiseBackRequested()
         {

@@ -1,0 +1,142 @@
+using System;
+using System.IO;
+using System.Linq;
+using Torrarex.Solitaire;
+using Torrarex.Solitaire.GamePlayApi;
+using Torrarex.Solitaire.View;
+using Torrarex.Solitaire.View.StarClub;
+using Torrarex.Solitaire.ViewModel.GamePage;
+using Torrarex.Solitaire.ViewModel.MainPage;
+using Torrarex.Solitaire.ViewModel.ThemesPage;
+using Windows.UI.Xaml;
+using Xunit;
+
+namespace Solitaire.Tests
+{
+    public class MainPageTests
+    {
+        [Fact]
+        public void TilesMenuBannerAndNewsLeadWhereTheySay()
+        {
+            StartWithNewsRead();
+            var tiles = new (string Input, Type Page, string Back)[]
+            {
+                ("tap Klondike", typeof(GamePage), null),
+                ("tap Daily Challenges", typeof(DailyChallengePage), "back"),
+                ("tap Star Club", typeof(CollectionsViewPage), "back"),
+                ("select AwardsList 0", typeof(StatisticsPage), "back"),
+                ("select AwardsList 1", typeof(AwardsPage), "back"),
+                ("select AwardsList 2", typeof(BadgesPage), "back"),
+                ("tap Themes", typeof(ThemesPage), "back")
+            };
+            foreach (var tile in tiles)
+            {
+                AppHost.Type(tile.Input);
+                AppHost.Until(() => AppHost.Page.GetType() == tile.Page);
+                if (tile.Back == null)
+                {
+                    LeaveGame();
+                    continue;
+                }
+                AppHost.Type(tile.Back);
+                BackOnMainPage();
+            }
+
+            AppHost.Type("tap MenuButton");
+            Assert.NotNull(ConsoleHost.Find("OptionsItem"));
+            AppHost.Type("tap MenuButton");
+            Assert.Null(ConsoleHost.Find("OptionsItem"));
+
+            var output = new StringWriter();
+            var console = Console.Out;
+            Console.SetOut(output);
+            try
+            {
+                AppHost.Type("tap Banner");
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            Assert.Contains("launch http://aka.ms/casualgames", output.ToString());
+
+            AppHost.Type("tap NewsButton");
+            Assert.NotNull(ConsoleHost.Find("NewsPopup"));
+        }
+
+        [Fact]
+        public void ChosenThemeIsCurrentStartsTheNextGameAndSurvivesARestart()
+        {
+            StartWithNewsRead();
+            AppHost.Type("tap Themes");
+            var themes = (ThemesPageViewModel)((FrameworkElement)AppHost.Page).DataContext;
+            var chosen = themes.Themes.First(theme => !theme.IsCurrent);
+            AppHost.Type("tap " + chosen.Title);
+            Assert.Equal(new[] { chosen }, themes.Themes.Where(theme => theme.IsCurrent));
+
+            AppHost.Type("back");
+            BackOnMainPage();
+            Assert.Equal(chosen.Settings.Id, StartedTheme());
+
+            AppHost.Start();
+            var main = (MainPageViewModel)((FrameworkElement)AppHost.Page).DataContext;
+            AppHost.Until(() => main.Themes[0].Text == chosen.Title);
+            Assert.Equal(chosen.Settings.Id, StartedTheme());
+        }
+
+        /// <summary>
+        /// Starts a Klondike game from the main page and gives the theme the game was started with.
+        /// </summary>
+        private static string StartedTheme()
+        {
+            AppHost.Type("tap Klondike");
+            AppHost.Until(() => AppHost.Page is GamePage);
+            var theme = ((SolitaireGamePlayFacade)Services.GamePlay).Theme;
+            LeaveGame();
+            return theme;
+        }
+
+        /// <summary>
+        /// Closes the first-use tutorial when it is shown (it covers the game), then leaves the game by its back
+        /// button.
+        /// </summary>
+        internal static void LeaveGame()
+        {
+            AppHost.Until(() => ConsoleHost.Find("BackButton") != null);
+            if (ConsoleHost.Find("FUEGrid") != null)
+                AppHost.Type("tap Button01");
+            AppHost.Type("tap BackButton");
+            BackOnMainPage();
+        }
+
+        internal static ServiceLocator Services =>
+            ((ViewModelLocator)Application.Current.Resources["Locator"]).Services;
+
+        /// <summary>
+        /// Starts the app and reads the news until none is new, so that no news popup opens over the pages a test
+        /// goes to.
+        /// </summary>
+        internal static void StartWithNewsRead()
+        {
+            AppHost.Start();
+            do
+            {
+                AppHost.Type("tap NewsButton");
+                AppHost.Until(() => ConsoleHost.Find("NewsCloseButton") != null);
+                AppHost.Type("tap NewsCloseButton");
+            }
+            while (Services.NewsService.IsNewMessage);
+        }
+
+        /// <summary>
+        /// Waits for the main page and for the game left to have stopped (a restart would leave its stop to the old
+        /// window's dispatcher, and the next game page would wait for it), and closes the news popup it may show.
+        /// </summary>
+        internal static void BackOnMainPage()
+        {
+            AppHost.Until(() => AppHost.Page is MainPage && GamePageViewModel.GameStoppedTask.IsCompleted);
+            if (ConsoleHost.Find("NewsCloseButton") != null)
+                AppHost.Type("tap NewsCloseButton");
+        }
+    }
+}
