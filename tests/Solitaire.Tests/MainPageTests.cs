@@ -121,8 +121,13 @@ namespace Solitaire.Tests
             AppHost.Start();
             do
             {
-                AppHost.Type("tap NewsButton");
-                AppHost.Until(() => ConsoleHost.Find("NewsCloseButton") != null);
+                // A tap while the news closed last is still being put away opens nothing: tap again.
+                AppHost.Until(() =>
+                {
+                    if (ConsoleHost.Find("NewsCloseButton") == null)
+                        AppHost.Type("tap NewsButton");
+                    return ConsoleHost.Find("NewsCloseButton") != null;
+                });
                 AppHost.Type("tap NewsCloseButton");
             }
             while (Services.NewsService.IsNewMessage);
