@@ -19,26 +19,26 @@ namespace Solitaire.Tests
         public void TilesMenuBannerAndNewsLeadWhereTheySay()
         {
             StartWithNewsRead();
-            var tiles = new (string Input, Type Page, string Back)[]
+            var tiles = new (string Input, Type Page)[]
             {
-                ("tap Klondike", typeof(GamePage), null),
-                ("tap Daily Challenges", typeof(DailyChallengePage), "back"),
-                ("tap Star Club", typeof(CollectionsViewPage), "back"),
-                ("select AwardsList 0", typeof(StatisticsPage), "back"),
-                ("select AwardsList 1", typeof(AwardsPage), "back"),
-                ("select AwardsList 2", typeof(BadgesPage), "back"),
-                ("tap Themes", typeof(ThemesPage), "back")
+                ("tap Klondike", typeof(GamePage)),
+                ("tap Daily Challenges", typeof(DailyChallengePage)),
+                ("tap Star Club", typeof(CollectionsViewPage)),
+                ("select AwardsList 0", typeof(StatisticsPage)),
+                ("select AwardsList 1", typeof(AwardsPage)),
+                ("select AwardsList 2", typeof(BadgesPage)),
+                ("tap Themes", typeof(ThemesPage))
             };
             foreach (var tile in tiles)
             {
                 AppHost.Type(tile.Input);
                 AppHost.Until(() => AppHost.Page.GetType() == tile.Page);
-                if (tile.Back == null)
+                if (tile.Page == typeof(GamePage))
                 {
                     LeaveGame();
                     continue;
                 }
-                AppHost.Type(tile.Back);
+                AppHost.Type("back");
                 BackOnMainPage();
             }
 
