@@ -13,7 +13,7 @@ using Windows.UI.Xaml.Controls.Primitives;
 namespace Windows.UI.Xaml
 {
     /// <summary>
-    /// Input lines: tap NAME-OR-TEXT, key VIRTUALKEY, text NAME VALUE, select NAME INDEX, size WIDTH HEIGHT, back,
+    /// Input lines: tap NAME-OR-TEXT, key VIRTUALKEY, text NAME VALUE, select NAME-OR-ITEM INDEX, size WIDTH HEIGHT, back,
     /// quit; any other line goes to BoardInput (the game board).
     /// </summary>
     public static class ConsoleHost
@@ -152,9 +152,12 @@ namespace Windows.UI.Xaml
                     box.RaiseFocus(false);
                     break;
                 case "select":
-                    var nameAndIndex = argument.Split(' ');
-                    var selector = Find(nameAndIndex[0]) as Selector ?? throw new ArgumentException("no list " + nameAndIndex[0]);
-                    selector.SelectedIndex = int.Parse(nameAndIndex[1]);
+                    var nameAndIndex = argument.LastIndexOf(' ');
+                    var listed = Find(argument.Substring(0, nameAndIndex));
+                    while (listed != null && !(listed is Selector))
+                        listed = listed.VisualParent;
+                    var selector = listed as Selector ?? throw new ArgumentException("no list " + argument.Substring(0, nameAndIndex));
+                    selector.SelectedIndex = int.Parse(argument.Substring(nameAndIndex + 1));
                     break;
                 case "size":
                     var size = argument.Split(' ');

@@ -19,13 +19,13 @@ namespace Torrarex.Solitaire.EnvironmentIntegration.DailyChallenges
     {
         /// <summary>
         /// Builds the definition from a challenge's data, which names its game under "GameMode" and
-        /// may hold its title under "Title".
+        /// may hold its title under "ChallengeName".
         /// </summary>
         public static ChallengeDefinition CreateChallengeDefinition(Dictionary<string, string> data)
         {
             return new ChallengeDefinition
             {
-                DailyChallengeTileTitle = data.TryGetValue("Title", out var title)
+                DailyChallengeTileTitle = data.TryGetValue("ChallengeName", out var title)
                     ? title
                     : LocalizationManager.Instance.GetLocalizedString(data["GameMode"])
             };
