@@ -232,13 +232,14 @@ namespace Windows.UI.Core
 
     public sealed class SystemNavigationManager
     {
-        private static readonly SystemNavigationManager Instance = new SystemNavigationManager();
+        private static readonly global::System.Runtime.CompilerServices.ConditionalWeakTable<Window, SystemNavigationManager> Views =
+            new global::System.Runtime.CompilerServices.ConditionalWeakTable<Window, SystemNavigationManager>();
 
         public AppViewBackButtonVisibility AppViewBackButtonVisibility { get; set; }
 
         public event EventHandler<BackRequestedEventArgs> BackRequested;
 
-        public static SystemNavigationManager GetForCurrentView() => Instance;
+        public static SystemNavigationManager GetForCurrentView() => Views.GetValue(Window.Current, _ => new SystemNavigationManager());
 
         internal bool RaiseBackRequested()
         {

@@ -1,0 +1,95 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Torrarex.Solitaire;
+using Torrarex.Solitaire.View;
+using Torrarex.Solitaire.ViewModel.StatisticPage;
+using Torrarex.Solitaire.ViewModel.TileDataItems;
+using Windows.UI.Xaml;
+using Xunit;
+
+namespace Solitaire.Tests
+{
+    public class StatisticsPageTests
+    {
+        [Fact]
+        public void StatisticsPageShowsATilePerModeAndASectionsModeChangesItsFigures()
+        {
+            AppHost.Start();
+            Shown.OpenStatistics();
+            Assert.Equal(new[] { "Klondike", "Spider", "FreeCell", "Pyramid", "TriPeaks", "Daily Challenges", "Star Club" },
+                Shown.Tiles().Select(t => (string)t.Properties["Title"]));
+            var modes = (List<string>)Shown.Tile("Klondike").Properties["ComboItems"];
+            var played = (int)Shown.Tile("Klondike").Properties["ComboSelected"];
+            var other = (played + 1) % modes.Count;
+            var before = Shown.Figures("Klondike");
+            AppHost.Type($"select {modes[other]} {other}");
+            var otherBefore = Shown.Figures("Klondike");
+            AppHost.Type("back");
+
+            AppHost.Type("tap Klondike");
+            AppHost.Until(() => AppHost.Screen.Contains("Klondike InProgress"));
+            if (AppHost.Screen.Contains("#FueControl"))
+                AppHost.Type("tap Button01");
+            AppHost.Type("solve");
+            AppHost.Until(() => AppHost.Screen.Contains("\"Home\""));
+            AppHost.Type("tap Home");
+            AppHost.Until(() => AppHost.Page is MainPage);
+            Shown.OpenStatistics();
+
+            Assert.Equal(before[0] + 1, Shown.Figures("Klondike")[0]);
+            Assert.Equal(before[1] + 1, Shown.Figures("Klondike")[1]);
+            AppHost.Type($"select {modes[other]} {other}");
+            Assert.Equal(otherBefore, Shown.Figures("Klondike"));
+            Assert.Contains("Challenges won", Shown.Tile("Daily Challenges").ItemsText);
+            Assert.Contains("Total stars earned", Shown.Tile("Star Club").ItemsText);
+        }
+    }
+
+    /// <summary>
+    /// Reads what the window shows: the statistics page's tiles and the printed text of named elements.
+    /// </summary>
+    internal static class Shown
+    {
+        public static ServiceLocator Services => ((ViewModelLocator)Application.Current.Resources["Locator"]).Services;
+
+        public static void OpenStatistics()
+        {
+            AppHost.Type("tap Statistics");
+            AppHost.Until(() => AppHost.Page is StatisticsPage && Tiles()?.Count == 7);
+        }
+
+        public static IList<StatisticsTileDataItem> Tiles() =>
+            ((StatisticPageViewModel)((FrameworkElement)AppHost.Page).DataContext).Items;
+
+        public static StatisticsTileDataItem Tile(string title) => Tiles().First(t => (string)t.Properties["Title"] == title);
+
+        /// <summary>
+        /// The tile's figures, one per line, as numbers (a percentage without its sign).
+        /// </summary>
+        public static double[] Figures(string title) => Tile(title).ItemsValue.TrimEnd('\n').Split('\n')
+            .Select(v => double.TryParse(v.TrimEnd('%'), out var n) ? n : -1).ToArray();
+
+        /// <summary>
+        /// The printed lines of the element with the x:Name and of its children.
+        /// </summary>
+        public static string Of(string name)
+        {
+            var lines = AppHost.Screen.Split('\n');
+            var start = System.Array.FindLastIndex(lines, l => Regex.IsMatch(l, "#" + Regex.Escape(name) + "( |$)"));
+            if (start < 0)
+                return null;
+            var indent = lines[start].Length - lines[start].TrimStart().Length;
+            return string.Join("\n", lines.Skip(start).TakeWhile((l, i) => i == 0 || l.Length - l.TrimStart().Length > indent));
+        }
+
+        /// <summary>
+        /// The first number of the form "a/b" in the element's printed text.
+        /// </summary>
+        public static int[] Ratio(string name)
+        {
+            var match = Regex.Match(Of(name), @"(\d+)/(\d+)");
+            return new[] { int.Parse(match.Groups[1].Value), int.Parse(match.Groups[2].Value) };
+        }
+    }
+}
