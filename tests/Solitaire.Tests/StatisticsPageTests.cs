@@ -15,7 +15,7 @@ namespace Solitaire.Tests
         [Fact]
         public void StatisticsPageShowsATilePerModeAndASectionsModeChangesItsFigures()
         {
-            AppHost.Start();
+            Shown.Restart();
             Shown.OpenStatistics();
             Assert.Equal(new[] { "Klondike", "Spider", "FreeCell", "Pyramid", "TriPeaks", "Daily Challenges", "Star Club" },
                 Shown.Tiles().Select(t => (string)t.Properties["Title"]));
@@ -25,7 +25,7 @@ namespace Solitaire.Tests
             var before = Shown.Figures("Klondike");
             AppHost.Type($"select {modes[other]} {other}");
             var otherBefore = Shown.Figures("Klondike");
-            AppHost.Type("back");
+            Shown.BackHome();
 
             AppHost.Type("tap Klondike");
             AppHost.Until(() => AppHost.Screen.Contains("Klondike InProgress"));
@@ -34,7 +34,7 @@ namespace Solitaire.Tests
             AppHost.Type("solve");
             AppHost.Until(() => AppHost.Screen.Contains("\"Home\""));
             AppHost.Type("tap Home");
-            AppHost.Until(() => AppHost.Page is MainPage);
+            Shown.Home();
             Shown.OpenStatistics();
 
             Assert.Equal(before[0] + 1, Shown.Figures("Klondike")[0]);
@@ -52,6 +52,46 @@ namespace Solitaire.Tests
     internal static class Shown
     {
         public static ServiceLocator Services => ((ViewModelLocator)Application.Current.Resources["Locator"]).Services;
+
+        /// <summary>
+        /// Restarts the app once the last game page has stopped its game (a page of the new start waits for that), and
+        /// reads the news.
+        /// </summary>
+        public static void Restart()
+        {
+            AppHost.Until(() => Torrarex.Solitaire.ViewModel.GamePage.GamePageViewModel.GameStoppedTask.IsCompleted);
+            AppHost.Start();
+            Home();
+        }
+
+        /// <summary>
+        /// The system's back button to the main page, closing the news popup that may open there.
+        /// </summary>
+        public static void BackHome()
+        {
+            AppHost.Type("back");
+            Home();
+        }
+
+        /// <summary>
+        /// Waits for the main page and reads the news there until none is unseen (the main page opens unseen news).
+        /// </summary>
+        public static void Home()
+        {
+            AppHost.Until(() => AppHost.Page is MainPage);
+            var read = false;
+            AppHost.Until(() =>
+            {
+                if (ConsoleHost.Find("NewsCloseButton") != null)
+                    AppHost.Type("tap NewsCloseButton");
+                else if (read && !Services.NewsService.IsNewMessage)
+                    return true;
+                else
+                    AppHost.Type("tap NewsButton");
+                read |= ConsoleHost.Find("NewsCloseButton") != null;
+                return false;
+            });
+        }
 
         public static void OpenStatistics()
         {

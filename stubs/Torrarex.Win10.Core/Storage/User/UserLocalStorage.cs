@@ -30,11 +30,11 @@ namespace Torrarex.Win10.Core.Storage.User
         /// <summary>The text kept under the name, or null when there is none.</summary>
         public async Task<string> ReadAsync(string name)
         {
-            await _lock.WaitAsync();
+            await _lock.WaitAsync().ConfigureAwait(false);
             try
             {
                 var path = PathOf(name);
-                return File.Exists(path) ? await File.ReadAllTextAsync(path) : null;
+                return File.Exists(path) ? await File.ReadAllTextAsync(path).ConfigureAwait(false) : null;
             }
             finally
             {
@@ -45,7 +45,7 @@ namespace Torrarex.Win10.Core.Storage.User
         /// <summary>Keeps the text under the name; null removes it.</summary>
         public async Task WriteAsync(string name, string text)
         {
-            await _lock.WaitAsync();
+            await _lock.WaitAsync().ConfigureAwait(false);
             try
             {
                 var path = PathOf(name);
@@ -55,7 +55,7 @@ namespace Torrarex.Win10.Core.Storage.User
                     return;
                 }
                 var temporary = path + ".tmp";
-                await File.WriteAllTextAsync(temporary, text);
+                await File.WriteAllTextAsync(temporary, text).ConfigureAwait(false);
                 File.Move(temporary, path, true);
             }
             finally
