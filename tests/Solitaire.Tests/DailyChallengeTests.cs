@@ -21,7 +21,7 @@ namespace Solitaire.Tests
             var today = Shown.Ratio("Day" + DateTime.Today.Day);
             var won = FirstOpenChallenge();
 
-            Start(won, () => Assert.Matches("#GoalDescriptionText \"[^\"]+\"", Shown.Of("GoalGrid")));
+            Shown.StartChallenge(won, () => Assert.Matches("#GoalDescriptionText \"[^\"]+\"", Shown.Of("GoalGrid")));
             AppHost.Type("solve");
             AppHost.Until(() => AppHost.Screen.Contains("Challenge complete!"));
             AppHost.Type("tap ChallengePopupBack");
@@ -32,7 +32,7 @@ namespace Solitaire.Tests
             OpenLobby();
             Assert.Contains("completed]", Shown.Of(won));
             var lost = FirstOpenChallenge();
-            Start(lost);
+            Shown.StartChallenge(lost);
             AppHost.Type("stuck");
             AppHost.Until(() => AppHost.Screen.Contains("Challenge failed"));
             AppHost.Type("tap ChallengePopupTryAgain");
@@ -88,23 +88,11 @@ namespace Solitaire.Tests
             Enumerable.Range(1, 4).Select(i => "Challenge" + i).First(c => !Shown.Of(c).Contains("completed]"));
 
         /// <summary>
-        /// Opens the challenge, waits for its goal popup (filled once its game has started), checks it and plays.
-        /// </summary>
-        private static void Start(string challenge, Action checkGoal = null)
-        {
-            AppHost.Type("tap " + challenge);
-            AppHost.Until(() => Regex.IsMatch(Shown.Of("GoalGrid") ?? "", "#ChallengeNameText \"[^\"]+\""));
-            checkGoal?.Invoke();
-            AppHost.Type("tap PlayButton");
-            AppHost.Until(() => AppHost.Screen.Contains(" InProgress: "));
-        }
-
-        /// <summary>
         /// Plays the challenge from the lobby with one board line and goes back to the lobby.
         /// </summary>
         private static void Play(string challenge, string line)
         {
-            Start(challenge);
+            Shown.StartChallenge(challenge);
             AppHost.Type(line);
             AppHost.Until(() => AppHost.Screen.Contains("#ChallengePopupBack"));
             AppHost.Type("tap ChallengePopupBack");

@@ -111,12 +111,25 @@ namespace Solitaire.Tests
             .Select(v => double.TryParse(v.TrimEnd('%'), out var n) ? n : -1).ToArray();
 
         /// <summary>
-        /// The printed lines of the element with the x:Name and of its children.
+        /// Opens a daily or Star Club challenge, waits for its goal popup (filled once its game has started), checks it
+        /// and plays.
+        /// </summary>
+        public static void StartChallenge(string challenge, System.Action checkGoal = null)
+        {
+            AppHost.Type("tap " + challenge);
+            AppHost.Until(() => Regex.IsMatch(Of("GoalGrid") ?? "", "#ChallengeNameText \"[^\"]+\""));
+            checkGoal?.Invoke();
+            AppHost.Type("tap PlayButton");
+            AppHost.Until(() => AppHost.Screen.Contains(" InProgress: "));
+        }
+
+        /// <summary>
+        /// The printed lines of the (last printed) element with the x:Name or type name, and of its children.
         /// </summary>
         public static string Of(string name)
         {
             var lines = AppHost.Screen.Split('\n');
-            var start = System.Array.FindLastIndex(lines, l => Regex.IsMatch(l, "#" + Regex.Escape(name) + "( |$)"));
+            var start = System.Array.FindLastIndex(lines, l => Regex.IsMatch(l, @"(^\s*|#)" + Regex.Escape(name) + "( |$)"));
             if (start < 0)
                 return null;
             var indent = lines[start].Length - lines[start].TrimStart().Length;
