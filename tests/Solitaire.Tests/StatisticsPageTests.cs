@@ -3,6 +3,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using Torrarex.Solitaire;
 using Torrarex.Solitaire.View;
+using Torrarex.Solitaire.ViewModel.GamePage;
 using Torrarex.Solitaire.ViewModel.StatisticPage;
 using Torrarex.Solitaire.ViewModel.TileDataItems;
 using Windows.UI.Xaml;
@@ -111,13 +112,14 @@ namespace Solitaire.Tests
             .Select(v => double.TryParse(v.TrimEnd('%'), out var n) ? n : -1).ToArray();
 
         /// <summary>
-        /// Opens a daily or Star Club challenge, waits for its goal popup (filled once its game has started), checks it
-        /// and plays.
+        /// Opens a daily or Star Club challenge, waits for its goal popup and for its game to have started (then the
+        /// board takes input once Play is tapped), checks the popup and plays.
         /// </summary>
         public static void StartChallenge(string challenge, System.Action checkGoal = null)
         {
             AppHost.Type("tap " + challenge);
-            AppHost.Until(() => Regex.IsMatch(Of("GoalGrid") ?? "", "#ChallengeNameText \"[^\"]+\""));
+            AppHost.Until(() => Regex.IsMatch(Of("GoalGrid") ?? "", "#ChallengeNameText \"[^\"]+\"")
+                && ((GamePageViewModel)((FrameworkElement)AppHost.Page).DataContext).Initialization.GetAwaiter().IsCompleted);
             checkGoal?.Invoke();
             AppHost.Type("tap PlayButton");
             AppHost.Until(() => AppHost.Screen.Contains(" InProgress: "));
