@@ -60,13 +60,14 @@ namespace Solitaire.Tests
             Assert.Equal(1 + 1 + 2, Shown.Ratio("Pack_1-1")[1]);
             Assert.Equal(Shown.Ratio("Pack_1-1")[0] == 0, Shown.Of("Pack_1-2").Contains("\"Locked\""));
             OpenChallenges();
-            var challenge = FirstOpenChallenge(out var stars);
+            const string challenge = "Challenge_1-1-3";
+            Assert.Contains("\"2 stars\"", Shown.Of(challenge));
             var header = Shown.Ratio("HeaderStars")[0];
 
             Win(challenge);
-            Assert.Equal(header + stars, Shown.Ratio("HeaderStars")[0]);
+            Assert.Equal(header + 2, Shown.Ratio("HeaderStars")[0]);
             Win(challenge);
-            Assert.Equal(header + stars, Shown.Ratio("HeaderStars")[0]);
+            Assert.Equal(header + 2, Shown.Ratio("HeaderStars")[0]);
 
             AppHost.Type("back");
             AppHost.Until(() => AppHost.Page is PackViewPage && Shown.Of("Pack_1-2") != null);
@@ -97,11 +98,11 @@ namespace Solitaire.Tests
         }
 
         /// <summary>
-        /// The first challenge of the pack not completed yet, and the stars it earns.
+        /// The first of the pack's easy challenges not completed yet, and the stars it earns.
         /// </summary>
         private static string FirstOpenChallenge(out int stars)
         {
-            var challenge = Enumerable.Range(1, 3).Select(i => "Challenge_1-1-" + i).First(c => !Shown.Of(c).Contains("\"Completed\""));
+            var challenge = Enumerable.Range(1, 2).Select(i => "Challenge_1-1-" + i).First(c => !Shown.Of(c).Contains("\"Completed\""));
             stars = int.Parse(Regex.Match(Shown.Of(challenge), @"""(\d+) stars""").Groups[1].Value);
             return challenge;
         }
