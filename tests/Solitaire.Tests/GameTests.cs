@@ -1,0 +1,158 @@
+using System.Linq;
+using Torrarex.Solitaire;
+using Torrarex.Solitaire.GameEnvironmentService.Statistics.StatisticType.GamePlay;
+using Torrarex.Solitaire.View;
+using Torrarex.Solitaire.ViewModel.GamePage;
+using Windows.UI.Xaml;
+using Xunit;
+
+namespace Solitaire.Tests
+{
+    /// <summary>
+    /// Opens a classic game as a user does and reads the running app's statistics.
+    /// </summary>
+    internal static class Game
+    {
+        /// <summary>
+        /// (Re)starts the app, taps the mode's tile and closes the first-use tutorial when it shows.
+        /// </summary>
+        public static GamePageViewModel Open(string mode)
+        {
+            AppHost.Start();
+            // A restart keeps the statics: a game page left open by an earlier test counts as stopped.
+            GamePageViewModel.ResetGameStoppedTask();
+            GamePageViewModel.CompleteGameStoppedTask();
+            AppHost.Type("tap " + mode);
+            AppHost.Until(() => AppHost.Page is GamePage && Board.Contains(mode + " InProgress") && AppHost.Screen.Contains("#ScoreText"));
+            if (Services.GameOptionService.GetOrLoadCommonOptions().Result.FUEOn)
+            {
+                AppHost.Until(() => ConsoleHost.Find("FUEGrid") != null);
+                AppHost.Type("tap Button01");
+            }
+            return (GamePageViewModel)((GamePage)AppHost.Page).DataContext;
+        }
+
+        public static ServiceLocator Services => ((ViewModelLocator)Application.Current.Resources["Locator"]).Services;
+
+        public static string Board => Text("GameBoard");
+
+        /// <summary>
+        /// The printed text of the visible element with that name ("" when none).
+        /// </summary>
+        public static string Text(string name) =>
+            System.Text.RegularExpressions.Regex.Match(AppHost.Screen, "#" + name + " \"([^\"]*)\"").Groups[1].Value;
+
+        public static T Stat<T>(string key) where T : BaseStatistic =>
+            (T)Services.Statistics.StatisticPresenter.GetStatisticByMode(key);
+
+        /// <summary>
+        /// Waits until the board prints the text.
+        /// </summary>
+        public static void Expect(string board) => AppHost.Until(() => Board.Contains(board));
+
+        public static void WaitForEnd() => AppHost.Until(() => ConsoleHost.Find("GameEndControl") != null);
+    }
+
+    public class GameTests
+    {
+        [Fact]
+        public void KlondikeDealsUndoesConfirmsANewDealAndEndsOnTheEndScreen()
+        {
+            Game.Open("Klondike");
+            var before = Game.Stat<KlondikeStatistic>("Klondike");
+            int played = before.GamesPlayed.Value, won = before.GamesWon.Value;
+
+            AppHost.Type("move");
+            AppHost.Type("move");
+            AppHost.Type("undo");
+            Game.Expect("moves 1, score 10");
+            AppHost.Until(() => Game.Text("ScoreText") == "10");
+
+            AppHost.Type("tap NewDeal");
+            Assert.Contains("counts this game as a loss", AppHost.Screen);
+            AppHost.Type("tap Cancel");
+            Game.Expect("InProgress: moves 1");
+
+            AppHost.Type("tap NewDeal");
+            AppHost.Type("tap Continue");
+            Game.Expect("InProgress: moves 0");
+            AppHost.Type("move");
+            AppHost.Type("solve");
+            Game.WaitForEnd();
+            Assert.Contains("Congratulations!", AppHost.Screen);
+            Assert.Contains("You scored: 10", AppHost.Screen);
+            var after = Game.Stat<KlondikeStatistic>("Klondike");
+            Assert.Equal(played + 2, after.GamesPlayed.Value); // the abandoned deal and the won one
+            Assert.Equal(won + 1, after.GamesWon.Value);
+
+            AppHost.Type("tap Try Again");
+            AppHost.Until(() => ConsoleHost.Find("GameEndControl") == null && Game.Board.Contains("InProgress: moves 0"));
+            AppHost.Type("move");
+            AppHost.Type("solve");
+            Game.WaitForEnd();
+            AppHost.Type("tap New Game");
+            AppHost.Until(() => ConsoleHost.Find("GameEndControl") == null && Game.Board.Contains("InProgress: moves 0"));
+            AppHost.Type("tap BackButton");
+            AppHost.Until(() => AppHost.Page is MainPage);
+        }
+
+        [Theory]
+        [InlineData("Klondike", "KlondikeUI", "KlondikeStandardDraw1")]
+        [InlineData("Spider", "SpiderUI", "SpiderOneSuit")]
+        [InlineData("FreeCell", "FreeCellUI", "FreeCell")]
+        [InlineData("Pyramid", "PyramidUI", "PyramidStandard")]
+        [InlineData("TriPeaks", "TriPeaksUI", "TriPeaks")]
+        public void EachModeShowsItsHudAndAStuckGameEndsLostInItsVariantStatistics(string mode, string ui, string key)
+        {
+            Game.Open(mode);
+            Assert.Contains(ui, AppHost.Screen);
+            Assert.Equal(mode, Game.Text("GameTitleText"));
+            var played = Game.Stat<BaseStatistic>(key).GamesPlayed.Value;
+
+            AppHost.Type("move");
+            AppHost.Type("stuck");
+            Assert.Contains("No More Moves", AppHost.Screen);
+            AppHost.Type("tap OK");
+            Game.WaitForEnd();
+
+            Assert.Contains("Game Over", AppHost.Screen);
+            AppHost.Until(() => Game.Stat<BaseStatistic>(key).GamesPlayed.Value == played + 1);
+            Assert.Contains("Games played " + (played + 1), AppHost.Screen);
+        }
+
+        [Fact]
+        public void OutOfMovesUndoPlaysOnAndOutOfTimeEndsATimedGame()
+        {
+            Game.Open("Klondike");
+            AppHost.Type("move");
+            AppHost.Type("stuck");
+            AppHost.Type("tap Undo");
+            Game.Expect("InProgress: moves 0");
+            Assert.Null(ConsoleHost.Find("GameEndControl"));
+
+            AppHost.Type("timeout");
+            Assert.Contains("Out of Time", AppHost.Screen, System.StringComparison.OrdinalIgnoreCase);
+            AppHost.Type("tap OK");
+            Game.WaitForEnd();
+            Assert.Contains("Game Over", AppHost.Screen);
+        }
+
+        [Fact]
+        public void SolvingKlondikeBringsThisGamesFiguresToTheViewModel()
+        {
+            var viewModel = Game.Open("Klondike");
+            for (var i = 0; i < 26; i++)
+                AppHost.Type("move");
+            AppHost.Type("tap Solve");
+            AppHost.Until(() => viewModel.GameEndVisibility == Visibility.Visible);
+
+            var items = viewModel.StatItems.ToDictionary(i => (string)i.Properties["Key"], i => (string)i.Properties["Value"]);
+            Assert.Equal(52, viewModel.GamePlay.TotalMoves);
+            Assert.Equal("Congratulations!", viewModel.HeaderText);
+            Assert.Equal("520", items.Single(p => p.Key.StartsWith("You scored")).Value);
+            Assert.Equal(Game.Text("TimeText"), items.Single(p => p.Key.StartsWith("Time") && !p.Key.Contains("bonus")).Value);
+            Assert.Equal(Game.Stat<KlondikeStatistic>("KlondikeStandardDraw1").GamesPlayed.Value.ToString(),
+                items.Single(p => p.Key.StartsWith("Games played")).Value);
+        }
+    }
+}
