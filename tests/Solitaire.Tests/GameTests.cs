@@ -1,5 +1,6 @@
 using System.Linq;
 using Torrarex.Solitaire;
+using Torrarex.Solitaire.GameEnvironmentService.GameOptions;
 using Torrarex.Solitaire.GameEnvironmentService.Statistics.StatisticType.GamePlay;
 using Torrarex.Solitaire.View;
 using Torrarex.Solitaire.ViewModel.GamePage;
@@ -24,13 +25,31 @@ namespace Solitaire.Tests
             GamePageViewModel.CompleteGameStoppedTask();
             AppHost.Type("tap " + mode);
             AppHost.Until(() => AppHost.Page is GamePage && Board.Contains(mode + " InProgress") && AppHost.Screen.Contains("#ScoreText"));
-            if (Services.GameOptionService.GetOrLoadCommonOptions().Result.FUEOn)
+            if (Options.FUEOn)
             {
                 AppHost.Until(() => ConsoleHost.Find("FUEGrid") != null);
                 AppHost.Type("tap Button01");
             }
             return (GamePageViewModel)((GamePage)AppHost.Page).DataContext;
         }
+
+        /// <summary>
+        /// The common options as the running app keeps them.
+        /// </summary>
+        public static CommonGameOptions Options
+        {
+            get
+            {
+                var options = Services.GameOptionService.GetOrLoadCommonOptions();
+                Await(options);
+                return options.Result;
+            }
+        }
+
+        /// <summary>
+        /// Runs the UI thread's work until the task is done.
+        /// </summary>
+        public static void Await(System.Threading.Tasks.Task task) => AppHost.Until(() => task.IsCompleted);
 
         public static ServiceLocator Services => ((ViewModelLocator)Application.Current.Resources["Locator"]).Services;
 
@@ -153,6 +172,43 @@ namespace Solitaire.Tests
             Assert.Equal(Game.Text("TimeText"), items.Single(p => p.Key.StartsWith("Time") && !p.Key.Contains("bonus")).Value);
             Assert.Equal(Game.Stat<KlondikeStatistic>("KlondikeStandardDraw1").GamesPlayed.Value.ToString(),
                 items.Single(p => p.Key.StartsWith("Games played")).Value);
+        }
+
+        [Fact]
+        public void HintShowsATipTheTutorialStepsAndStaysOffAndTheOptInPopupTakesAChoice()
+        {
+            AppHost.Start();
+            var options = Game.Options;
+            options.FUEOn = true;
+            Game.Await(Game.Services.GameOptionService.SaveCommonOptions(options));
+            AppHost.Type("tap Klondike");
+            AppHost.Until(() => Game.Text("CounterTextBlock") == "1 of 3");
+            AppHost.Type("tap Next");
+            Assert.Equal("2 of 3", Game.Text("CounterTextBlock"));
+            AppHost.Type("tap Next");
+            Assert.Equal("3 of 3", Game.Text("CounterTextBlock"));
+            AppHost.Type("tap CheckBox");
+            AppHost.Type("tap Play");
+            AppHost.Until(() => ConsoleHost.Find("FUEGrid") == null);
+
+            AppHost.Type("hint");
+            AppHost.Until(() => Game.Text("DescriptionTextBlock").Contains("Tap Hint to see a possible move"));
+            AppHost.Type("tap Close");
+
+            AppHost.Type("optin");
+            AppHost.Until(() => ConsoleHost.Find("RootControl") is Torrarex.Solitaire.View.Controls.OptInPopup);
+            Assert.Throws<System.InvalidOperationException>(() => AppHost.Type("move"));
+            AppHost.Type("tap Wild card");
+            AppHost.Until(() => ConsoleHost.Find("RootControl") == null);
+            Assert.Equal(Torrarex.Solitaire.EnvironmentIntegration.OptIn.OptInChoice.WildCard, Game.Services.OptInService.Choice);
+
+            Game.Open("Klondike");
+            options = Game.Options;
+            Assert.False(options.FUEOn);
+            AppHost.Type("move");
+            Assert.Null(ConsoleHost.Find("FUEGrid"));
+            options.FUEOn = true;
+            Game.Await(Game.Services.GameOptionService.SaveCommonOptions(options));
         }
     }
 }
