@@ -46,8 +46,18 @@ namespace Torrarex.Solitaire.GameEnvironmentService.GameOptions
             _provider = providerFactory.CreateUserProvider();
         }
 
+        /// <summary>
+        /// Reads the saved common options into the one object every holder (the running game too) shares.
+        /// </summary>
         public async Task<CommonGameOptions> LoadCommonOptions()
-            => _commonOptions = await _provider.Load<CommonGameOptions>(CommonKey) ?? new CommonGameOptions();
+        {
+            var loaded = await _provider.Load<CommonGameOptions>(CommonKey) ?? new CommonGameOptions();
+            if (_commonOptions == null)
+                return _commonOptions = loaded;
+            foreach (var property in typeof(CommonGameOptions).GetProperties())
+                property.SetValue(_commonOptions, property.GetValue(loaded));
+            return _commonOptions;
+        }
 
         public async Task<CommonGameOptions> GetOrLoadCommonOptions() => _commonOptions ?? await LoadCommonOptions();
 
