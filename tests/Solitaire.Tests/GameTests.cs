@@ -19,10 +19,7 @@ namespace Solitaire.Tests
         /// </summary>
         public static GamePageViewModel Open(string mode)
         {
-            AppHost.Start();
-            // A restart keeps the statics: a game page left open by an earlier test counts as stopped.
-            GamePageViewModel.ResetGameStoppedTask();
-            GamePageViewModel.CompleteGameStoppedTask();
+            Restart();
             AppHost.Type("tap " + mode);
             AppHost.Until(() => AppHost.Page is GamePage && Board.Contains(mode + " InProgress") && AppHost.Screen.Contains("#ScoreText"));
             if (Options.FUEOn)
@@ -52,6 +49,28 @@ namespace Solitaire.Tests
         public static void Await(System.Threading.Tasks.Task task) => AppHost.Until(() => task.IsCompleted);
 
         public static ServiceLocator Services => ((ViewModelLocator)Application.Current.Resources["Locator"]).Services;
+
+        /// <summary>
+        /// A restart keeps the statics and the game loop threads: a game page left open by an earlier test is left
+        /// first (its game stops) and counts as stopped.
+        /// </summary>
+        public static void Restart()
+        {
+            if (Window.Current?.Content is HostPage host && host.XamlFrame.Content is GamePage)
+            {
+                host.XamlFrame.Navigate(typeof(MainPage));
+            }
+            try
+            {
+                AppHost.Until(() => GamePageViewModel.GameStoppedTask.IsCompleted);
+            }
+            catch (System.TimeoutException)
+            {
+                GamePageViewModel.ResetGameStoppedTask();
+                GamePageViewModel.CompleteGameStoppedTask();
+            }
+            AppHost.Start();
+        }
 
         public static string Board => Text("GameBoard");
 
@@ -177,7 +196,7 @@ namespace Solitaire.Tests
         [Fact]
         public void HintShowsATipTheTutorialStepsAndStaysOffAndTheOptInPopupTakesAChoice()
         {
-            AppHost.Start();
+            Game.Restart();
             var options = Game.Options;
             options.FUEOn = true;
             Game.Await(Game.Services.GameOptionService.SaveCommonOptions(options));

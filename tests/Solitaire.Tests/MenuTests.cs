@@ -28,7 +28,7 @@ namespace Solitaire.Tests
             AppHost.Type("tap Continue");
             Game.Expect("InProgress: moves 0, score -52"); // the Vegas buy-in
 
-            AppHost.Start();
+            Game.Restart();
             AppHost.Type("tap MenuButton");
             AppHost.Type("tap OptionsItem");
             AppHost.Until(() => Game.Text("tsHints") == "Hints: Off");
@@ -44,7 +44,7 @@ namespace Solitaire.Tests
         [Fact]
         public void AboutOpensTheCreditsPageAndLaunchesItsLinks()
         {
-            AppHost.Start();
+            Game.Restart();
             AppHost.Type("tap MenuButton");
             AppHost.Type("tap AboutItem");
             Assert.Contains("Version ", Game.Text("BuildVersionTextBlock"));

@@ -44,6 +44,7 @@ namespace Solitaire.Tests
             var stat = Game.Stat<KlondikeStatistic>("KlondikeStandardDraw1");
             int played = stat.GamesPlayed.Value, won = stat.GamesWon.Value, lost = stat.GamesLost.Value;
             int longestWins = stat.LongestWinningStreak.Value, longestLosses = stat.LongestLosingStreak.Value;
+            var lossesInARow = Sessions("KlondikeStandardDraw1").Reverse().TakeWhile(s => !s.Won).Count();
 
             AppHost.Type("move");
             AppHost.Type("tap NewDeal");
@@ -52,7 +53,7 @@ namespace Solitaire.Tests
             EndStuck();
             Assert.Equal(lost + 2, stat.GamesLost.Value);
             Assert.Equal(0, stat.CurrentWinningStreak.Value);
-            Assert.Equal(Math.Max(longestLosses, 2), stat.LongestLosingStreak.Value);
+            Assert.Equal(Math.Max(longestLosses, lossesInARow + 2), stat.LongestLosingStreak.Value);
 
             NextGame();
             AppHost.Type("solve");
