@@ -164,7 +164,7 @@ namespace Solitaire.Tests
             Game.Open("Klondike");
             AppHost.Type("move");
             AppHost.Type("stuck");
-            AppHost.Type("tap Undo");
+            AppHost.Type("tap Button02"); // the popup's Undo
             Game.Expect("InProgress: moves 0");
             Assert.Null(ConsoleHost.Find("GameEndControl"));
 

@@ -44,8 +44,11 @@ namespace Solitaire.Tests
             var stat = Game.Stat<KlondikeStatistic>("KlondikeStandardDraw1");
             int played = stat.GamesPlayed.Value, won = stat.GamesWon.Value, lost = stat.GamesLost.Value;
             int longestWins = stat.LongestWinningStreak.Value, longestLosses = stat.LongestLosingStreak.Value;
-            var lossesInARow = Sessions("KlondikeStandardDraw1").Reverse().TakeWhile(s => !s.Won).Count();
+            var winsInARow = Sessions("KlondikeStandardDraw1").Reverse().TakeWhile(s => s.Won).Count();
 
+            AppHost.Type("solve");
+            Game.WaitForEnd();
+            NextGame();
             AppHost.Type("move");
             AppHost.Type("tap NewDeal");
             AppHost.Type("tap Continue");
@@ -53,7 +56,7 @@ namespace Solitaire.Tests
             EndStuck();
             Assert.Equal(lost + 2, stat.GamesLost.Value);
             Assert.Equal(0, stat.CurrentWinningStreak.Value);
-            Assert.Equal(Math.Max(longestLosses, lossesInARow + 2), stat.LongestLosingStreak.Value);
+            Assert.Equal(Math.Max(longestLosses, 2), stat.LongestLosingStreak.Value);
 
             NextGame();
             AppHost.Type("solve");
@@ -62,12 +65,12 @@ namespace Solitaire.Tests
             AppHost.Type("solve");
             Game.WaitForEnd();
 
-            Assert.Equal(played + 4, stat.GamesPlayed.Value);
-            Assert.Equal(won + 2, stat.GamesWon.Value);
+            Assert.Equal(played + 5, stat.GamesPlayed.Value);
+            Assert.Equal(won + 3, stat.GamesWon.Value);
             Assert.Equal(lost + 2, stat.GamesLost.Value);
             Assert.Equal(2, stat.CurrentWinningStreak.Value);
-            Assert.Equal(Math.Max(longestWins, 2), stat.LongestWinningStreak.Value);
-            Assert.Equal((won + 2) * 100 / (played + 4), stat.WinPercentage);
+            Assert.Equal(Math.Max(longestWins, Math.Max(winsInARow + 1, 2)), stat.LongestWinningStreak.Value);
+            Assert.Equal((won + 3) * 100 / (played + 5), stat.WinPercentage);
             Assert.Contains("Win percentage " + stat.WinPercentage + "%", AppHost.Screen);
         }
 
