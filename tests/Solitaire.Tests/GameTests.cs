@@ -96,7 +96,7 @@ namespace Solitaire.Tests
         [Fact]
         public void KlondikeDealsUndoesConfirmsANewDealAndEndsOnTheEndScreen()
         {
-            Game.Open("Klondike");
+            var viewModel = Game.Open("Klondike");
             var before = Game.Stat<KlondikeStatistic>("Klondike");
             int played = before.GamesPlayed.Value, won = before.GamesWon.Value;
 
@@ -123,13 +123,16 @@ namespace Solitaire.Tests
             Assert.Equal(played + 2, after.GamesPlayed.Value); // the abandoned deal and the won one
             Assert.Equal(won + 1, after.GamesWon.Value);
 
+            var seed = viewModel.GamePlay.GetDeckSeed();
             AppHost.Type("tap Try Again");
             AppHost.Until(() => ConsoleHost.Find("GameEndControl") == null && Game.Board.Contains("InProgress: moves 0"));
+            Assert.Equal(seed, viewModel.GamePlay.GetDeckSeed());
             AppHost.Type("move");
             AppHost.Type("solve");
             Game.WaitForEnd();
             AppHost.Type("tap New Game");
             AppHost.Until(() => ConsoleHost.Find("GameEndControl") == null && Game.Board.Contains("InProgress: moves 0"));
+            Assert.NotEqual(seed, viewModel.GamePlay.GetDeckSeed());
             AppHost.Type("tap BackButton");
             AppHost.Until(() => AppHost.Page is MainPage);
         }
