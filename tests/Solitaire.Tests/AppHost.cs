@@ -37,11 +37,25 @@ namespace Solitaire.Tests
         /// </summary>
         public static void Start()
         {
+            Close();
             Launch();
             Until(() => Page is Torrarex.Solitaire.View.MainPage);
             Until(() => !Screen.Contains("Popup") || ConsoleHost.Find("NewsCloseButton") != null);
             if (ConsoleHost.Find("NewsCloseButton") != null)
                 Type("tap NewsCloseButton");
+        }
+
+        /// <summary>
+        /// Closes the running app as its process would end: the current page is left (a game page stops its game),
+        /// and the UI thread's work runs out.
+        /// </summary>
+        public static void Close()
+        {
+            if (!(global::Windows.UI.Xaml.Window.Current?.Content is HostPage host))
+                return;
+            host.XamlFrame.Navigate(typeof(Torrarex.Solitaire.View.MainPage));
+            Until(() => Torrarex.Solitaire.ViewModel.GamePage.GamePageViewModel.GameStoppedTask.IsCompleted);
+            Settle();
         }
 
         /// <summary>

@@ -81,7 +81,7 @@ namespace Solitaire.Tests
             var wonTimes = Sessions("FreeCell").Where(s => s.Won).Select(s => s.TimeSeconds).ToList();
             var stat = Game.Stat<FreeCellStatistic>("FreeCell");
 
-            Thread.Sleep(1100);
+            AppHost.Until(() => AppHost.Screen.Contains("FreeCell InProgress: moves 0, score 0, time 0:01"));
             AppHost.Type("move");
             AppHost.Type("solve");
             Game.WaitForEnd();
