@@ -61,19 +61,19 @@ namespace Solitaire.Tests
         /// <summary>
         /// Launches the app; the action runs on the UI thread right after the launch, before any queued work.
         /// </summary>
-        public static void Launch(Action afterLaunch = null) => Application.Launch(p =>
+        public static void Launch(Action afterLaunch = null) => OnUiThread(() => Application.Launch(p =>
         {
             new App();
             if (afterLaunch != null)
                 _ = global::Windows.UI.Xaml.Window.Current.Dispatcher.RunAsync(CoreDispatcherPriority.Normal, () => afterLaunch());
-        });
+        }));
 
         /// <summary>
         /// Types one input line and runs the work it causes.
         /// </summary>
         public static void Type(string line)
         {
-            ConsoleHost.HandleLine(line);
+            OnUiThread(() => ConsoleHost.HandleLine(line));
             Settle();
         }
 
@@ -95,10 +95,31 @@ namespace Solitaire.Tests
         {
             for (var i = 0; i < 5; i++)
             {
-                global::Windows.UI.Xaml.Window.Current.Dispatcher.ProcessEvents(CoreProcessEventsOption.ProcessAllIfPresent);
+                OnUiThread(() => global::Windows.UI.Xaml.Window.Current.Dispatcher.ProcessEvents(CoreProcessEventsOption.ProcessAllIfPresent));
                 Thread.Sleep(10);
             }
         }
+
+        /// <summary>
+        /// Runs the action as the app's UI thread (the launch makes the window's dispatcher this thread's context),
+        /// then gives the test runner its own context back, so that the runner's work never waits in the app's queue.
+        /// </summary>
+        private static void OnUiThread(Action action)
+        {
+            var runner = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(UiContext);
+            try
+            {
+                action();
+            }
+            finally
+            {
+                UiContext = SynchronizationContext.Current;
+                SynchronizationContext.SetSynchronizationContext(runner);
+            }
+        }
+
+        private static SynchronizationContext UiContext;
 
         private static string FindRoot()
         {

@@ -97,15 +97,15 @@ namespace Solitaire.Tests
         }
 
         /// <summary>
-        /// Closes the first-use tutorial when it is shown (it covers the game), then leaves the game by its back
-        /// button.
+        /// Closes the first-use tutorial when it is shown (it covers the game), then leaves the game by the system's
+        /// back key.
         /// </summary>
         internal static void LeaveGame()
         {
             AppHost.Until(() => ConsoleHost.Find("BackButton") != null);
             if (ConsoleHost.Find("FUEGrid") != null)
                 AppHost.Type("tap Button01");
-            AppHost.Type("tap BackButton");
+            AppHost.Type("back");
             BackOnMainPage();
         }
 

@@ -60,6 +60,7 @@ namespace Torrarex.Solitaire.GamePlayApi
             _keyboardProcessor = keyboardProcessor;
             _statisticService = statisticService;
             _optInService = optInService;
+            _keyboardProcessor.KeyPressed += OnKeyPressed;
             Input.EnabledChanged += (sender, e) => OnInputEnabledPropertyChangedEvent?.Invoke(this, EventArgs.Empty);
         }
 
@@ -376,6 +377,19 @@ namespace Torrarex.Solitaire.GamePlayApi
         /// <summary>
         /// One line typed for the board; false when it is not a board command.
         /// </summary>
+        /// <summary>
+        /// The back key, while this game is on the board and takes keys, is the game's back button.
+        /// </summary>
+        private void OnKeyPressed(object sender, KeyPressedEventArgs e)
+        {
+            if (e.Key == Windows.System.VirtualKey.Back && KeyboardEnabled && _boardInput != null
+                && ConsoleHost.BoardInput == _boardInput)
+            {
+                e.Handled = true;
+                ExecuteBackButtonPressed();
+            }
+        }
+
         private bool HandleBoardLine(string line)
         {
             var known = new[] { "move", "undo", "hint", "solve", "stuck", "timeout", "deal", "optin" };
