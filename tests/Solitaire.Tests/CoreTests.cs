@@ -18,11 +18,15 @@ namespace Solitaire.Tests
         public void HomeFromAStarClubGameAsksThenGoesBackToTheMainPage()
         {
             MainPageTests.StartWithNewsRead();
-            foreach (var tap in new[] { "Star Club", "World_1", "Pack_1-1", "Challenge_1-1-1", "PlayButton", "MenuButton", "HomeItem" })
+            foreach (var tap in new[] { "Star Club", "World_1", "Pack_1-1" })
             {
                 AppHost.Until(() => ConsoleHost.Find(tap) != null);
                 AppHost.Type("tap " + tap);
             }
+            AppHost.Until(() => ConsoleHost.Find("Challenge_1-1-1") != null);
+            Shown.StartChallenge("Challenge_1-1-1");
+            AppHost.Type("tap MenuButton");
+            AppHost.Type("tap HomeItem");
             AppHost.Until(() => ConsoleHost.Find("Button02") != null);
             Assert.Equal(4, AppHost.Host.XamlFrame.BackStack.Count);
 

@@ -10,24 +10,13 @@ namespace Torrarex.Win10.StarClub.View.Animations
     /// </summary>
     public class Animation
     {
-        private bool _stopped;
-
         public event EventHandler HalfAnimationCompleted;
 
         public event EventHandler StarAnimationCompleted;
 
-        /// <summary>
-        /// Runs the animation to its end at once, unless it was stopped.
-        /// </summary>
-        public void Start()
+        public void StopAnimation()
         {
-            if (_stopped)
-                return;
-            HalfAnimationCompleted?.Invoke(this, EventArgs.Empty);
-            StarAnimationCompleted?.Invoke(this, EventArgs.Empty);
         }
-
-        public void StopAnimation() => _stopped = true;
     }
 
     /// <summary>
