@@ -28,12 +28,13 @@ namespace Torrarex.Win10.Core.GameRender
     public class DirectXToXamlRenderer : IGameRenderer
     {
         private readonly GameBoardPanel _panel = new GameBoardPanel { Name = "GameBoard" };
-        private string _drawn;
+        private volatile string _drawn;
 
         public UIElement RenderPanel => _panel;
 
         /// <summary>
-        /// Sets the panel's text on the UI thread when it changed.
+        /// Sets the panel's text on the UI thread when it changed; the panel gets the state drawn last, whichever thread
+        /// drew it.
         /// </summary>
         public void Render(string state)
         {
@@ -43,7 +44,7 @@ namespace Torrarex.Win10.Core.GameRender
             }
 
             _drawn = state;
-            UITask.Run(() => _panel.Text = state);
+            UITask.Run(() => _panel.Text = _drawn);
         }
     }
 }
