@@ -46,6 +46,7 @@ namespace Solitaire.Tests
             var after = Shown.Figures("Star Club");
             Assert.Equal(before[0] + stars, after[0]);
             Assert.Equal(before[1] + 1, after[1]);
+            Assert.Equal(System.Math.Round(after[0] * 100 / header[1], 1), after[5]);
         }
 
         [Fact]

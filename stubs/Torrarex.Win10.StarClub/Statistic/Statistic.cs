@@ -49,14 +49,14 @@ namespace Torrarex.Win10.StarClub.Statistic
         public int CollectionCompleted => Worlds.Count(world => world.Packs.Count > 0 && world.Packs.All(pack => Progress.HasCrown(world, pack)));
 
         /// <summary>
-        /// The stars earned, in percent of all the stars of all worlds.
+        /// The stars earned, as a fraction of all the stars of all worlds (the statistics page formats it with "%").
         /// </summary>
         public float CompletionPercent
         {
             get
             {
                 var max = Worlds.Sum(world => world.StarAmount);
-                return max == 0 ? 0 : TotalStars * 100f / max;
+                return max == 0 ? 0 : (float)TotalStars / max;
             }
         }
     }
