@@ -180,7 +180,8 @@ namespace Torrarex.Solitaire.ViewModel.MainPage
             }
             await _starClubManager.InitializeAsync();
             FillTiles();
-            var worlds = _starClubManager.WorldsSettingsService.WorldsSettings.WorldsList.Select(world => world.Name);
+            var worlds = _starClubManager.WorldsSettingsService.WorldsSettings.WorldsList
+                .Where(world => _starClubManager.UserProgressService.IsWorldUnlocked(world)).Select(world => world.Name);
             StarClubTile.HasNewCollections = (await _stripeProvider.GetNewCollections(worlds)).Count > 0;
             FillStarClubText();
             SettingsLoaded?.Invoke(this, EventArgs.Empty);
