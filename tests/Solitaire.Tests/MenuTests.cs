@@ -15,6 +15,9 @@ namespace Solitaire.Tests
         {
             Game.Open("Klondike");
             AppHost.Type("tap MenuButton");
+            AppHost.Type("tap MenuOpenedButton");
+            AppHost.Until(() => ConsoleHost.Find("GameMenuPanel") == null);
+            AppHost.Type("tap MenuButton");
             AppHost.Type("tap OptionsItem");
             AppHost.Type("tap tsHints");
             AppHost.Type("select ScoringComboBox 1");

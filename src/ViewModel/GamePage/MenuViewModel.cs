@@ -75,7 +75,7 @@ namespace Torrarex.Solitaire.ViewModel.GamePage
         private bool IsGameRunning => _gamePlay != null && _gamePlay.GetGameState() != GameState.NotStarted;
 
         /// <summary>
-        /// The menu is shown: the game stops taking input and pauses until the menu hides.
+        /// The menu is shown: the game stops taking input until the menu hides.
         /// </summary>
         public void OnShow()
         {
@@ -89,7 +89,6 @@ namespace Torrarex.Solitaire.ViewModel.GamePage
             {
                 _inputWasEnabled = _gamePlay.InputEnabled;
                 _gamePlay.InputEnabled = false;
-                _gamePlay.PauseGame();
             }
 
             if (KeyboardProcessor != null)
