@@ -523,7 +523,7 @@ namespace Torrarex.Solitaire.GamePlayApi
             Changed();
             if (Solved())
             {
-                EndGame(true, GameResult.Loss);
+                EndGame(!_isChallenge || ChallengeProgress() >= Goal, GameResult.Loss);
             }
             else if (_isChallenge && ChallengeProgress() >= Goal)
             {
@@ -714,6 +714,8 @@ namespace Torrarex.Solitaire.GamePlayApi
                 case ChallengeType.PlayCard:
                 case ChallengeType.CardToCard:
                     return _counters.Moves;
+                case ChallengeType.SolveGame:
+                    return Solved() ? 1 : 0;
                 default:
                     return int.MinValue;
             }
