@@ -189,7 +189,7 @@ namespace Torrarex.Solitaire.GamePlayApi
             if (_isChallenge)
             {
                 _state = GameState.NotStarted;
-                _counters = new Counters { Deal = 1 };
+                _counters = new Counters { Deal = 1, Score = StartScore() };
                 _undo.Clear();
                 _time = TimeSpan.Zero;
                 Changed();
