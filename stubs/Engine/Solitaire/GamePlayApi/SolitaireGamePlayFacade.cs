@@ -44,6 +44,7 @@ namespace Torrarex.Solitaire.GamePlayApi
         private object _animations;
         private GameState _state = GameState.NotStarted;
         private string _statisticKey;
+        private KlondikeScoringType _scoring;
         private string _seed;
         private int _startScore;
         private bool _dealtOnce;
@@ -474,7 +475,7 @@ namespace Torrarex.Solitaire.GamePlayApi
             switch (GameModeName)
             {
                 case GameModes.GameModeNamesKlondike:
-                    c.Score += ScoringType() == KlondikeScoringType.Standard ? 10 : 5;
+                    c.Score += _scoring == KlondikeScoringType.Standard ? 10 : 5;
                     break;
                 case GameModes.GameModeNamesSpider:
                     c.Score--;
@@ -554,6 +555,7 @@ namespace Torrarex.Solitaire.GamePlayApi
 
         private void Deal()
         {
+            _scoring = ScoringType();
             _startScore = StartScore();
             _statisticKey = StatisticKey();
             _counters = new Counters { Deal = 1, Score = _startScore };
@@ -571,7 +573,7 @@ namespace Torrarex.Solitaire.GamePlayApi
         /// </summary>
         private void Changed()
         {
-            if (Is(GameModes.GameModeNamesKlondike) && ScoringType() == KlondikeScoringType.CumulativeVegas && _state != GameState.NotStarted)
+            if (Is(GameModes.GameModeNamesKlondike) && _scoring == KlondikeScoringType.CumulativeVegas && _state != GameState.NotStarted)
             {
                 Supply.SetCumulativeScore(_startScore, _counters.Score);
             }
@@ -685,7 +687,7 @@ namespace Torrarex.Solitaire.GamePlayApi
         /// or more.
         /// </summary>
         private int TimeBonus() =>
-            ScoringType() == KlondikeScoringType.Standard && IsTimerEnabled() && _time.TotalSeconds >= 30
+            _scoring == KlondikeScoringType.Standard && IsTimerEnabled() && _time.TotalSeconds >= 30
                 ? (int)(700000 / _time.TotalSeconds)
                 : 0;
 
