@@ -43,7 +43,10 @@ namespace Torrarex.Win10.Core.Popup.Behaviour
         {
             _paused = _gamePlay != null && _gamePlay.GetGameState() == GameState.InProgress;
             if (_paused)
+            {
+                _gamePlay.InputEnabled = false;
                 _gamePlay.PauseGame();
+            }
         }
 
         public override void OnClosed(PopupBase popup)
