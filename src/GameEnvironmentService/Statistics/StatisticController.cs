@@ -43,6 +43,8 @@ namespace Torrarex.Solitaire.GameEnvironmentService.Statistics
             IsStatisticCalculated = false;
             _gamePlay.GameCompleted -= OnGameCompleted;
             _gamePlay.GameCompleted += OnGameCompleted;
+            _gamePlay.OnNewGameStarted -= OnNewGameStarted;
+            _gamePlay.OnNewGameStarted += OnNewGameStarted;
         }
 
         /// <summary>
@@ -52,6 +54,15 @@ namespace Torrarex.Solitaire.GameEnvironmentService.Statistics
         public void Release()
         {
             _gamePlay.GameCompleted -= OnGameCompleted;
+            _gamePlay.OnNewGameStarted -= OnNewGameStarted;
+            _ = _presenter.Reload();
+        }
+
+        /// <summary>
+        /// A new deal may have recorded the deal it abandoned: every variant is read again.
+        /// </summary>
+        private void OnNewGameStarted(object sender, EventArgs e)
+        {
             _ = _presenter.Reload();
         }
 
