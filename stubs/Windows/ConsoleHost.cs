@@ -179,9 +179,15 @@ namespace Windows.UI.Xaml
         /// </summary>
         public static UIElement Find(string nameOrText)
         {
-            var visible = Roots().SelectMany(Visible).ToList();
-            return visible.FirstOrDefault(e => (e as FrameworkElement)?.Name == nameOrText)
-                   ?? visible.LastOrDefault(e => e.DisplayText == nameOrText);
+            foreach (var root in Roots())
+            {
+                var visible = Visible(root).ToList();
+                var found = visible.FirstOrDefault(e => (e as FrameworkElement)?.Name == nameOrText)
+                            ?? visible.LastOrDefault(e => e.DisplayText == nameOrText);
+                if (found != null)
+                    return found;
+            }
+            return null;
         }
 
         /// <summary>
