@@ -136,6 +136,11 @@ namespace Windows.UI.Xaml
             {
                 case "tap":
                     var tapped = Find(argument) ?? throw new ArgumentException("nothing to tap: " + argument);
+                    var root = tapped;
+                    while (root.VisualParent != null)
+                        root = root.VisualParent;
+                    if ((root as Popup)?.Flyout == null)
+                        FlyoutBase.CloseAll(); // a tap outside an open flyout dismisses it (light dismiss)
                     _focused = tapped;
                     tapped.RaiseTap();
                     break;

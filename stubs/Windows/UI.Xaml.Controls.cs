@@ -512,6 +512,14 @@ namespace Windows.UI.Xaml.Controls
         public event TextChangedEventHandler TextChanged;
 
         internal override string DisplayText => _text;
+
+        internal override void OnTapped(TappedRoutedEventArgs e, UIElement child)
+        {
+            if (!IsEnabled)
+                return;
+            Focus(FocusState.Pointer);
+            e.Handled = true;
+        }
     }
 
     public sealed class Image : FrameworkElement
