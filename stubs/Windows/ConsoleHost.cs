@@ -139,6 +139,9 @@ namespace Windows.UI.Xaml
                     var root = tapped;
                     while (root.VisualParent != null)
                         root = root.VisualParent;
+                    var modal = Popup.OpenPopups.LastOrDefault(p => p.Flyout == null && !p.IsLightDismissEnabled);
+                    if (modal != null && root != modal)
+                        throw new ArgumentException("a popup covers " + argument);
                     if ((root as Popup)?.Flyout == null)
                         FlyoutBase.CloseAll(); // a tap outside an open flyout dismisses it (light dismiss)
                     _focused = tapped;

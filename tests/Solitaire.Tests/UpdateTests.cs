@@ -38,6 +38,7 @@ namespace Solitaire.Tests
         {
             Answer("Cancel");
             Answer("Close");
+            MainPageTests.BackOnMainPage();
             output.GetStringBuilder().Clear();
             AppHost.Type("tap Star Club");
             AppHost.Until(() => Shown.Of("MandatoryUpdateConfirmationPopup")?.Contains("Star Club needs the latest version") == true);
