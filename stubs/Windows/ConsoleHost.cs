@@ -136,12 +136,7 @@ namespace Windows.UI.Xaml
             {
                 case "tap":
                     var tapped = Find(argument) ?? throw new ArgumentException("nothing to tap: " + argument);
-                    var root = tapped;
-                    while (root.VisualParent != null)
-                        root = root.VisualParent;
-                    var modal = Popup.OpenPopups.LastOrDefault(p => p.Flyout == null && !p.IsLightDismissEnabled);
-                    if (modal != null && root != modal)
-                        throw new ArgumentException("a popup covers " + argument);
+                    var root = Uncovered(tapped, argument);
                     if ((root as Popup)?.Flyout == null)
                         FlyoutBase.CloseAll(); // a tap outside an open flyout dismisses it (light dismiss)
                     _focused = tapped;
@@ -155,6 +150,7 @@ namespace Windows.UI.Xaml
                 case "text":
                     var nameAndValue = argument.Split(new[] { ' ' }, 2);
                     var box = Find(nameAndValue[0]) as TextBox ?? throw new ArgumentException("no text box " + nameAndValue[0]);
+                    Uncovered(box, argument);
                     _focused = box;
                     box.Text = nameAndValue.Length > 1 ? nameAndValue[1] : "";
                     box.RaiseFocus(false);
@@ -165,6 +161,7 @@ namespace Windows.UI.Xaml
                     while (listed != null && !(listed is Selector))
                         listed = listed.VisualParent;
                     var selector = listed as Selector ?? throw new ArgumentException("no list " + argument.Substring(0, nameAndIndex));
+                    Uncovered(selector, argument);
                     selector.SelectedIndex = int.Parse(argument.Substring(nameAndIndex + 1));
                     break;
                 case "size":
@@ -180,6 +177,20 @@ namespace Windows.UI.Xaml
                         throw new ArgumentException("unknown input: " + line.Trim());
                     break;
             }
+        }
+
+        /// <summary>
+        /// The root of the element the user acts on; while a modal popup is open, nothing outside it can be reached.
+        /// </summary>
+        private static UIElement Uncovered(UIElement element, string argument)
+        {
+            var root = element;
+            while (root.VisualParent != null)
+                root = root.VisualParent;
+            var modal = Popup.OpenPopups.LastOrDefault(p => p.Flyout == null && !p.IsLightDismissEnabled);
+            if (modal != null && root != modal)
+                throw new ArgumentException("a popup covers " + argument);
+            return root;
         }
 
         /// <summary>
