@@ -84,13 +84,36 @@ namespace Solitaire.Tests
             Assert.Equal(chosen.Settings.Id, StartedTheme());
         }
 
+        [Fact]
+        public void AwardsPageShowsTheAwardAWinEarns()
+        {
+            StartWithNewsRead();
+            AppHost.Type("select AwardsList 1");
+            AppHost.Until(() => AppHost.Page is AwardsPage);
+            Assert.Contains("Klondike Winner", Shown.Of("OpenAwardsList"));
+            AppHost.Type("back");
+            BackOnMainPage();
+
+            AppHost.Type("tap Klondike");
+            AppHost.Until(() => ConsoleHost.Find("BackButton") != null);
+            if (ConsoleHost.Find("FUEGrid") != null)
+                AppHost.Type("tap Button01");
+            AppHost.Type("solve");
+            Game.WaitForEnd();
+            AppHost.Type("tap Home");
+            BackOnMainPage();
+            AppHost.Type("select AwardsList 1");
+            AppHost.Until(() => AppHost.Page is AwardsPage);
+            Assert.Contains("Klondike Winner", Shown.Of("EarnedAwardsList"));
+        }
+
         /// <summary>
         /// Starts a Klondike game from the main page and gives the theme the game was started with.
         /// </summary>
         private static string StartedTheme()
         {
             AppHost.Type("tap Klondike");
-            AppHost.Until(() => AppHost.Page is GamePage);
+            AppHost.Until(() => AppHost.Page is GamePage && Game.Board.Contains("Klondike InProgress"));
             var theme = ((SolitaireGamePlayFacade)Services.GamePlay).Theme;
             LeaveGame();
             return theme;
