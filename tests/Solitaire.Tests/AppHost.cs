@@ -78,6 +78,25 @@ namespace Solitaire.Tests
         }
 
         /// <summary>
+        /// Types one input line and gives what the app wrote on the console meanwhile (a launched link, say).
+        /// </summary>
+        public static string Printed(string line)
+        {
+            var console = Console.Out;
+            var output = new StringWriter();
+            Console.SetOut(output);
+            try
+            {
+                Type(line);
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            return output.ToString();
+        }
+
+        /// <summary>
         /// Runs the UI thread's work until the condition holds; fails after ten seconds.
         /// </summary>
         public static void Until(Func<bool> condition)

@@ -32,12 +32,7 @@ namespace Solitaire.Tests
             OpenLobby();
             Assert.Contains("completed]", Shown.Of(won));
             var lost = FirstOpenChallenge();
-            Shown.StartChallenge(lost);
-            AppHost.Type("stuck");
-            AppHost.Until(() => AppHost.Screen.Contains("Challenge failed"));
-            AppHost.Type("tap ChallengePopupTryAgain");
-            AppHost.Until(() => Shown.Of("PlayButton") != null);
-            AppHost.Type("tap CancelButton");
+            Shown.LoseThenCancelTheRetry(lost);
             AppHost.Until(() => AppHost.Page is DailyChallengePage);
             Shown.BackHome();
             Shown.OpenStatistics();

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using Torrarex.Solitaire;
 using Torrarex.Solitaire.GamePlayApi;
@@ -47,18 +46,7 @@ namespace Solitaire.Tests
             AppHost.Type("tap MenuButton");
             Assert.Null(ConsoleHost.Find("OptionsItem"));
 
-            var output = new StringWriter();
-            var console = Console.Out;
-            Console.SetOut(output);
-            try
-            {
-                AppHost.Type("tap Banner");
-            }
-            finally
-            {
-                Console.SetOut(console);
-            }
-            Assert.Contains("launch http://aka.ms/casualgames", output.ToString());
+            Assert.Contains("launch http://aka.ms/casualgames", AppHost.Printed("tap Banner"));
 
             AppHost.Type("tap NewsButton");
             Assert.NotNull(ConsoleHost.Find("NewsPopup"));

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using Torrarex.Solitaire.GameEnvironmentService.Statistics.StatisticType.GamePlay;
 using Torrarex.Solitaire.GamePlayApi.GameOptions;
 using Torrarex.Solitaire.View;
@@ -52,18 +51,7 @@ namespace Solitaire.Tests
             AppHost.Type("tap AboutItem");
             Assert.Contains("Version ", Game.Text("BuildVersionTextBlock"));
 
-            var console = Console.Out;
-            var launched = new StringWriter();
-            Console.SetOut(launched);
-            try
-            {
-                AppHost.Type("tap Privacy Policy");
-            }
-            finally
-            {
-                Console.SetOut(console);
-            }
-            Assert.StartsWith("launch http", launched.ToString());
+            Assert.StartsWith("launch http", AppHost.Printed("tap Privacy Policy"));
 
             AppHost.Type("tap Credits");
             AppHost.Until(() => AppHost.Page is CreditsPage && AppHost.Screen.Contains("CreditsControl"));

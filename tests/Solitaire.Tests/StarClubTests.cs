@@ -26,12 +26,7 @@ namespace Solitaire.Tests
             Assert.Equal(header[0] + stars, Shown.Ratio("HeaderStars")[0]);
 
             var lost = new[] { "Challenge_1-1-1", "Challenge_1-1-2" }.First(c => c != won);
-            Shown.StartChallenge(lost);
-            AppHost.Type("stuck");
-            AppHost.Until(() => AppHost.Screen.Contains("Challenge failed"));
-            AppHost.Type("tap ChallengePopupTryAgain");
-            AppHost.Until(() => Shown.Of("PlayButton") != null);
-            AppHost.Type("tap CancelButton");
+            Shown.LoseThenCancelTheRetry(lost);
             AppHost.Until(() => AppHost.Page is ChallengesViewPage);
             AppHost.Type("back");
             AppHost.Until(() => AppHost.Page is PackViewPage && Shown.Of("Pack_1-1") != null);

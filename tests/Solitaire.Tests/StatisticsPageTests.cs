@@ -126,6 +126,19 @@ namespace Solitaire.Tests
         }
 
         /// <summary>
+        /// Plays the challenge to a loss: the failed popup's Try again shows the goal popup again, whose Cancel leaves.
+        /// </summary>
+        public static void LoseThenCancelTheRetry(string challenge)
+        {
+            StartChallenge(challenge);
+            AppHost.Type("stuck");
+            AppHost.Until(() => AppHost.Screen.Contains("Challenge failed"));
+            AppHost.Type("tap ChallengePopupTryAgain");
+            AppHost.Until(() => Of("PlayButton") != null);
+            AppHost.Type("tap CancelButton");
+        }
+
+        /// <summary>
         /// The printed lines of the (last printed) element with the x:Name or type name, and of its children.
         /// </summary>
         public static string Of(string name)

@@ -376,9 +376,6 @@ namespace Torrarex.Solitaire.GamePlayApi
         public void ExecuteNewDealButtonPressed() => NewDealButtonPressed?.Invoke(this, EventArgs.Empty);
 
         /// <summary>
-        /// One line typed for the board; false when it is not a board command.
-        /// </summary>
-        /// <summary>
         /// The back key, while this game is on the board and takes keys, is the game's back button.
         /// </summary>
         private void OnKeyPressed(object sender, KeyPressedEventArgs e)
@@ -391,6 +388,9 @@ namespace Torrarex.Solitaire.GamePlayApi
             }
         }
 
+        /// <summary>
+        /// One line typed for the board; false when it is not a board command.
+        /// </summary>
         private bool HandleBoardLine(string line)
         {
             var known = new[] { "move", "undo", "hint", "solve", "stuck", "timeout", "deal", "optin" };
