@@ -224,8 +224,13 @@ namespace Windows.UI.Xaml
             return text.ToString();
         }
 
+        /// <summary>
+        /// The open popups, topmost first, then the window's content; nothing is shown before the window is activated.
+        /// </summary>
         private static IEnumerable<UIElement> Roots()
         {
+            if (!Window.Current.Visible)
+                return Enumerable.Empty<UIElement>();
             var popups = Popup.OpenPopups.Cast<UIElement>().Reverse().ToList();
             return Window.Current.Content == null ? popups : popups.Concat(new[] { Window.Current.Content });
         }

@@ -731,6 +731,8 @@ namespace Windows.UI.Xaml.Controls
         public void ScrollIntoView(object item)
         {
         }
+
+        internal override string DisplayText => Header?.ToString();
     }
 
     public class ListView : ListViewBase

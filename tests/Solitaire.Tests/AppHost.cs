@@ -28,6 +28,8 @@ namespace Solitaire.Tests
 
         public static string Screen => ConsoleHost.Print();
 
+        public static ServiceLocator Services => ((ViewModelLocator)Application.Current.Resources["Locator"]).Services;
+
         public static void UseManifest(string path) =>
             Environment.SetEnvironmentVariable("SOLITAIRE_MANIFEST_URL", new Uri(path).AbsoluteUri);
 
@@ -43,6 +45,26 @@ namespace Solitaire.Tests
             Until(() => !Screen.Contains("Popup") || ConsoleHost.Find("NewsCloseButton") != null);
             if (ConsoleHost.Find("NewsCloseButton") != null)
                 Type("tap NewsCloseButton");
+        }
+
+        /// <summary>
+        /// Waits for the main page and reads the news there until none is unseen (the main page opens unseen news).
+        /// </summary>
+        public static void Home()
+        {
+            Until(() => Page is Torrarex.Solitaire.View.MainPage);
+            var read = false;
+            Until(() =>
+            {
+                if (ConsoleHost.Find("NewsCloseButton") != null)
+                    Type("tap NewsCloseButton");
+                else if (read && !Services.NewsService.IsNewMessage)
+                    return true;
+                else
+                    Type("tap NewsButton");
+                read |= ConsoleHost.Find("NewsCloseButton") != null;
+                return false;
+            });
         }
 
         /// <summary>

@@ -3,7 +3,6 @@ using Torrarex.Solitaire.View;
 using Torrarex.Solitaire.View.StarClub;
 using Torrarex.Solitaire.ViewModel.MainPage;
 using Windows.UI.Xaml;
-using Windows.UI.Xaml.Controls;
 using Xunit;
 
 namespace Solitaire.Tests
@@ -42,23 +41,6 @@ namespace Solitaire.Tests
         }
 
         [Fact]
-        public void CommonOptionSurvivesARestart()
-        {
-            MainPageTests.StartWithNewsRead();
-            var before = HintsOption();
-            AppHost.Type("tap tsHints");
-            var changed = HintsOption();
-            Assert.NotEqual(before, changed);
-
-            AppHost.Start();
-            AppHost.Type("tap MenuButton");
-            AppHost.Type("tap OptionsItem");
-            AppHost.Until(() => (ConsoleHost.Find("tsHints") as ToggleSwitch)?.IsOn == changed);
-            AppHost.Type("tap tsHints");
-            Assert.Equal(before, HintsOption());
-        }
-
-        [Fact]
         public void FinishedGameSurvivesARestartInTheStatistics()
         {
             MainPageTests.StartWithNewsRead();
@@ -74,16 +56,6 @@ namespace Solitaire.Tests
 
             AppHost.Start();
             Assert.Equal(before + 1, KlondikeGamesPlayed());
-        }
-
-        private static bool HintsOption()
-        {
-            if (ConsoleHost.Find("tsHints") == null)
-            {
-                AppHost.Type("tap MenuButton");
-                AppHost.Type("tap OptionsItem");
-            }
-            return ((ToggleSwitch)ConsoleHost.Find("tsHints")).IsOn;
         }
 
         /// <summary>

@@ -45,10 +45,10 @@ namespace Solitaire.Tests
         public void OnlyTheFirstWinCompletesAChallengeAndEveryLossCountsOnce()
         {
             Shown.Restart();
-            var manager = Shown.Services.DailyChallengeManager;
+            var manager = AppHost.Services.DailyChallengeManager;
             OpenLobby();
             var challenge = FirstOpenChallenge();
-            Shown.Services.PremiumService.SetActiveForTests(true);
+            AppHost.Services.PremiumService.SetActiveForTests(true);
             try
             {
                 Play(challenge, "solve");
@@ -57,7 +57,7 @@ namespace Solitaire.Tests
                 Assert.Equal(2, record.PremiumMultiplier);
                 Assert.True(manager.IsJustCompleted[record.Key]);
 
-                Shown.Services.PremiumService.SetActiveForTests(false);
+                AppHost.Services.PremiumService.SetActiveForTests(false);
                 Play(challenge, "solve");
                 Assert.Equal(2, manager.UserActiveDailyChallenge.PremiumMultiplier);
                 Assert.False(manager.IsJustCompleted[record.Key]);
@@ -69,7 +69,7 @@ namespace Solitaire.Tests
             }
             finally
             {
-                Shown.Services.PremiumService.SetActiveForTests(false);
+                AppHost.Services.PremiumService.SetActiveForTests(false);
             }
         }
 

@@ -37,7 +37,7 @@ namespace Solitaire.Tests
         {
             get
             {
-                var options = Services.GameOptionService.GetOrLoadCommonOptions();
+                var options = AppHost.Services.GameOptionService.GetOrLoadCommonOptions();
                 Await(options);
                 return options.Result;
             }
@@ -47,8 +47,6 @@ namespace Solitaire.Tests
         /// Runs the UI thread's work until the task is done.
         /// </summary>
         public static void Await(System.Threading.Tasks.Task task) => AppHost.Until(() => task.IsCompleted);
-
-        public static ServiceLocator Services => ((ViewModelLocator)Application.Current.Resources["Locator"]).Services;
 
         /// <summary>
         /// A restart keeps the statics and the game loop threads: a game page left open by an earlier test is left
@@ -81,7 +79,7 @@ namespace Solitaire.Tests
             System.Text.RegularExpressions.Regex.Match(AppHost.Screen, "#" + name + " \"([^\"]*)\"").Groups[1].Value;
 
         public static T Stat<T>(string key) where T : BaseStatistic =>
-            (T)Services.Statistics.StatisticPresenter.GetStatisticByMode(key);
+            (T)AppHost.Services.Statistics.StatisticPresenter.GetStatisticByMode(key);
 
         /// <summary>
         /// Waits until the board prints the text.
@@ -197,12 +195,12 @@ namespace Solitaire.Tests
         }
 
         [Fact]
-        public void HintShowsATipTheTutorialStepsAndStaysOffAndTheOptInPopupTakesAChoice()
+        public void HintShowsATipAndTheTutorialStepsAndStaysOff()
         {
             Game.Restart();
             var options = Game.Options;
             options.FUEOn = true;
-            Game.Await(Game.Services.GameOptionService.SaveCommonOptions(options));
+            Game.Await(AppHost.Services.GameOptionService.SaveCommonOptions(options));
             AppHost.Type("tap Klondike");
             AppHost.Until(() => Game.Text("CounterTextBlock") == "1 of 3");
             AppHost.Type("tap Next");
@@ -217,20 +215,72 @@ namespace Solitaire.Tests
             AppHost.Until(() => Game.Text("DescriptionTextBlock").Contains("Tap Hint to see a possible move"));
             AppHost.Type("tap Close");
 
-            AppHost.Type("optin");
-            AppHost.Until(() => ConsoleHost.Find("RootControl") is Torrarex.Solitaire.View.Controls.OptInPopup);
-            Assert.Throws<System.InvalidOperationException>(() => AppHost.Type("move"));
-            AppHost.Type("tap Wild card");
-            AppHost.Until(() => ConsoleHost.Find("RootControl") == null);
-            Assert.Equal(Torrarex.Solitaire.EnvironmentIntegration.OptIn.OptInChoice.WildCard, Game.Services.OptInService.Choice);
-
             Game.Open("Klondike");
             options = Game.Options;
             Assert.False(options.FUEOn);
             AppHost.Type("move");
             Assert.Null(ConsoleHost.Find("FUEGrid"));
             options.FUEOn = true;
-            Game.Await(Game.Services.GameOptionService.SaveCommonOptions(options));
+            Game.Await(AppHost.Services.GameOptionService.SaveCommonOptions(options));
+        }
+    }
+
+    /// <summary>
+    /// A class of its own: its run starts with no game played.
+    /// </summary>
+    public class OptInTests
+    {
+        [Fact]
+        public void OptInIsOfferedAfterThreeGamesOfAVariantAndItsChoiceReachesTheNextPyramidDeal()
+        {
+            Game.Open("Pyramid");
+            Assert.Throws<System.InvalidOperationException>(() => AppHost.Type("optin"));
+            for (var game = 0; game < 3; game++)
+            {
+                AppHost.Type("stuck");
+                AppHost.Type("tap OK");
+                Game.WaitForEnd();
+                AppHost.Type("tap New Game");
+                AppHost.Until(() => ConsoleHost.Find("GameEndControl") == null && Game.Board.Contains("InProgress"));
+            }
+            Choose("Extra deal");
+            AppHost.Type("deal");
+            Game.Expect("deal 2/3");
+            NewDeal();
+            Game.Expect("deal 1/4");
+
+            Game.Open("Pyramid");
+            Choose("Wild card");
+            NewDeal();
+            AppHost.Until(() => Game.Text("HeaderTextBlock") == "Wild Card");
+            Assert.Equal("1 of 2", Game.Text("CounterTextBlock"));
+            AppHost.Type("tap CheckBox");
+            AppHost.Type("tap Button01");
+            AppHost.Until(() => ConsoleHost.Find("FUEGrid") == null);
+
+            Game.Open("Pyramid");
+            Choose("Wild card");
+            NewDeal();
+            AppHost.Until(() => ConsoleHost.Find("FUEGrid") != null);
+            Assert.Equal("How to Play", Game.Text("HeaderTextBlock"));
+        }
+
+        /// <summary>
+        /// Opens the opt-in popup, which takes the board's input while it is open, and taps the choice.
+        /// </summary>
+        private static void Choose(string choice)
+        {
+            AppHost.Type("optin");
+            AppHost.Until(() => ConsoleHost.Find("RootControl") is Torrarex.Solitaire.View.Controls.OptInPopup);
+            Assert.Throws<System.InvalidOperationException>(() => AppHost.Type("move"));
+            AppHost.Type("tap " + choice);
+            AppHost.Until(() => ConsoleHost.Find("RootControl") == null);
+        }
+
+        private static void NewDeal()
+        {
+            AppHost.Type("tap NewDeal");
+            AppHost.Type("tap Continue");
         }
     }
 }

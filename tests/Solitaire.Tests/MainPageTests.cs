@@ -1,12 +1,13 @@
 using System;
 using System.Linq;
 using Torrarex.Solitaire;
-using Torrarex.Solitaire.GamePlayApi;
 using Torrarex.Solitaire.View;
 using Torrarex.Solitaire.View.StarClub;
 using Torrarex.Solitaire.ViewModel.GamePage;
 using Torrarex.Solitaire.ViewModel.MainPage;
 using Torrarex.Solitaire.ViewModel.ThemesPage;
+using Torrarex.Win10.DailyChallenges.Logic;
+using Torrarex.Win10.DailyChallenges.Model;
 using Windows.UI.Xaml;
 using Xunit;
 
@@ -72,6 +73,30 @@ namespace Solitaire.Tests
             Assert.Equal(chosen.Settings.Id, StartedTheme());
         }
 
+        /// <summary>
+        /// After a restart the Daily Challenges tile counts the month's saved badge (five days completed), and the
+        /// Star Club tile counts the club's collections.
+        /// </summary>
+        [Fact]
+        public void ChallengeTilesShowTheSavedBadgesAndTheStarClubsCollections()
+        {
+            StartWithNewsRead();
+            var progress = new DcUserData();
+            var first = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            for (var day = 0; day < MonthProgress.BadgeThresholds[0]; day++)
+            {
+                var date = first.AddDays(day).ToString("yyyy-MM-dd");
+                progress.Days.Add(new UserDailyProgress { Date = date, ChallengeCount = 1, Challenges = { new UserDailyChallenge { Key = date, Completed = true } } });
+            }
+            Game.Await(AppHost.Services.UserDataManager.SaveAsync(DailyChallengeManager.UserDataKey, progress));
+
+            AppHost.Start();
+            var main = (MainPageViewModel)((FrameworkElement)AppHost.Page).DataContext;
+            AppHost.Until(() => main.Challenges[0].Text == "Badges this month: 1");
+            var collections = AppHost.Services.StarClubManager.WorldsSettingsService.WorldsSettings.WorldsList.Count;
+            Assert.Contains($"collections completed: 0 of {collections}", main.Challenges[1].Text);
+        }
+
         [Fact]
         public void AwardsPageShowsTheAwardAWinEarns()
         {
@@ -79,6 +104,7 @@ namespace Solitaire.Tests
             AppHost.Type("select AwardsList 1");
             AppHost.Until(() => AppHost.Page is AwardsPage);
             Assert.Contains("Klondike Winner", Shown.Of("OpenAwardsList"));
+            Assert.Contains("#OpenAwardsList \"Open\"", Shown.Of("OpenAwardsList"));
             AppHost.Type("back");
             BackOnMainPage();
 
@@ -102,7 +128,7 @@ namespace Solitaire.Tests
         {
             AppHost.Type("tap Klondike");
             AppHost.Until(() => AppHost.Page is GamePage && Game.Board.Contains("Klondike InProgress"));
-            var theme = ((SolitaireGamePlayFacade)Services.GamePlay).Theme;
+            var theme = System.Text.RegularExpressions.Regex.Match(Game.Board, "theme (.*)$").Groups[1].Value;
             LeaveGame();
             return theme;
         }
@@ -120,28 +146,13 @@ namespace Solitaire.Tests
             BackOnMainPage();
         }
 
-        internal static ServiceLocator Services =>
-            ((ViewModelLocator)Application.Current.Resources["Locator"]).Services;
-
         /// <summary>
-        /// Starts the app and reads the news until none is new, so that no news popup opens over the pages a test
-        /// goes to.
+        /// Starts the app and reads the news, so that no news popup opens over the pages a test goes to.
         /// </summary>
         internal static void StartWithNewsRead()
         {
             AppHost.Start();
-            do
-            {
-                // A tap while the news closed last is still being put away opens nothing: tap again.
-                AppHost.Until(() =>
-                {
-                    if (ConsoleHost.Find("NewsCloseButton") == null)
-                        AppHost.Type("tap NewsButton");
-                    return ConsoleHost.Find("NewsCloseButton") != null;
-                });
-                AppHost.Type("tap NewsCloseButton");
-            }
-            while (Services.NewsService.IsNewMessage);
+            AppHost.Home();
         }
 
         /// <summary>

@@ -34,13 +34,13 @@ namespace Solitaire.Tests
             AppHost.Type("tap MenuButton");
             AppHost.Type("tap OptionsItem");
             AppHost.Until(() => Game.Text("tsHints") == "Hints: Off");
-            var klondike = Game.Services.GameOptionService.LoadOptions("Klondike");
+            var klondike = AppHost.Services.GameOptionService.LoadOptions("Klondike");
             Game.Await(klondike);
             Assert.Equal(KlondikeScoringType.Vegas, ((KlondikeGameOptions)klondike.Result).ScoringType);
 
             AppHost.Type("tap tsHints");
             Assert.Equal("Hints: On", Game.Text("tsHints"));
-            Game.Await(Game.Services.GameOptionService.SaveOptions("Klondike", new KlondikeGameOptions(), false));
+            Game.Await(AppHost.Services.GameOptionService.SaveOptions("Klondike", new KlondikeGameOptions(), false));
         }
 
         [Fact]

@@ -35,7 +35,7 @@ namespace Solitaire.Tests
             AppHost.Type("solve");
             AppHost.Until(() => AppHost.Screen.Contains("\"Home\""));
             AppHost.Type("tap Home");
-            Shown.Home();
+            AppHost.Home();
             Shown.OpenStatistics();
 
             Assert.Equal(before[0] + 1, Shown.Figures("Klondike")[0]);
@@ -52,8 +52,6 @@ namespace Solitaire.Tests
     /// </summary>
     internal static class Shown
     {
-        public static ServiceLocator Services => ((ViewModelLocator)Application.Current.Resources["Locator"]).Services;
-
         /// <summary>
         /// Restarts the app once the last game page has stopped its game (a page of the new start waits for that), and
         /// reads the news.
@@ -62,7 +60,7 @@ namespace Solitaire.Tests
         {
             AppHost.Until(() => Torrarex.Solitaire.ViewModel.GamePage.GamePageViewModel.GameStoppedTask.IsCompleted);
             AppHost.Start();
-            Home();
+            AppHost.Home();
         }
 
         /// <summary>
@@ -71,27 +69,7 @@ namespace Solitaire.Tests
         public static void BackHome()
         {
             AppHost.Type("back");
-            Home();
-        }
-
-        /// <summary>
-        /// Waits for the main page and reads the news there until none is unseen (the main page opens unseen news).
-        /// </summary>
-        public static void Home()
-        {
-            AppHost.Until(() => AppHost.Page is MainPage);
-            var read = false;
-            AppHost.Until(() =>
-            {
-                if (ConsoleHost.Find("NewsCloseButton") != null)
-                    AppHost.Type("tap NewsCloseButton");
-                else if (read && !Services.NewsService.IsNewMessage)
-                    return true;
-                else
-                    AppHost.Type("tap NewsButton");
-                read |= ConsoleHost.Find("NewsCloseButton") != null;
-                return false;
-            });
+            AppHost.Home();
         }
 
         public static void OpenStatistics()

@@ -16,7 +16,7 @@ namespace Solitaire.Tests
     {
         private static IList<StatisticSession> Sessions(string key)
         {
-            var sessions = Game.Services.StatisticService.GetSessions(key);
+            var sessions = AppHost.Services.StatisticService.GetSessions(key);
             Game.Await(sessions);
             return sessions.Result ?? new List<StatisticSession>();
         }

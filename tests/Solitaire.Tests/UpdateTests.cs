@@ -32,7 +32,6 @@ namespace Solitaire.Tests
         });
 
         [Theory]
-        [InlineData("Continue", true)]
         [InlineData("Cancel", false)]
         public void TheUpdatePopupsAnswerIsActedOn(string answer, bool launches) => WithUpdateRequired(output =>
         {

@@ -33,6 +33,7 @@ namespace Torrarex.Solitaire.ViewModel.MainPage
     {
         private readonly IGameDataProvider _gameDataProvider;
         private readonly IUserDataProvider _userDataProvider;
+        private readonly IDailyChallengeManager _dailyChallengeManager;
         private readonly IStarClubManager _starClubManager;
         private readonly IPopupService _popupService;
         private readonly IStarClubCollectionStripeProvider _stripeProvider;
@@ -55,6 +56,7 @@ namespace Torrarex.Solitaire.ViewModel.MainPage
         {
             _gameDataProvider = gameDataProvider;
             _userDataProvider = userDataProvider;
+            _dailyChallengeManager = dailyChallengeManager;
             _starClubManager = starClubManager;
             _popupService = popupService;
             _stripeProvider = stripeProvider;
@@ -178,6 +180,7 @@ namespace Torrarex.Solitaire.ViewModel.MainPage
                 await loaded.Task;
                 _userDataProvider.InitializeComplete -= onLoaded;
             }
+            await _dailyChallengeManager.LoadAsync();
             await _starClubManager.InitializeAsync();
             FillTiles();
             var worlds = _starClubManager.WorldsSettingsService.WorldsSettings.WorldsList
@@ -197,7 +200,7 @@ namespace Torrarex.Solitaire.ViewModel.MainPage
             _dailyChallengesTile.Text = $"Badges this month: {statistics.DCStatistic.CurrentMonthBadgesWon}";
             StarClubTile.StarsEarned = statistics.StarClubStatistic.TotalStarsEarned;
             StarClubTile.CollectionsCompleted = _userDataProvider.StarClubStatistic.CollectionCompleted;
-            StarClubTile.TotalCollections = _gameDataProvider.StarClubSettings.CollectionsAvailable;
+            StarClubTile.TotalCollections = _starClubManager.WorldsSettingsService.WorldsSettings.WorldsList.Count;
             _themesTile.Text = _gameDataProvider.ThemesSettings
                 .FirstOrDefault(theme => theme.Id == _userDataProvider.CurrentTheme)?.Title;
         }

@@ -48,6 +48,8 @@ namespace Torrarex.Solitaire.GamePlayApi
         private string _seed;
         private int _startScore;
         private bool _dealtOnce;
+        private bool _extraDeal;
+        private bool _wildCardFueShown;
         private bool _isChallenge;
         private GameResult _lossResult = GameResult.Loss;
         private TimeSpan _time;
@@ -167,7 +169,7 @@ namespace Torrarex.Solitaire.GamePlayApi
         public void DealCards()
         {
             Deal();
-            if (!_dealtOnce && !_isChallenge && _commonOptions?.FUEOn != false)
+            if (!ShowWildCardFue() && !_dealtOnce && !_isChallenge && _commonOptions?.FUEOn != false)
             {
                 OnTimeToShowFue?.Invoke(this, null);
             }
@@ -179,6 +181,7 @@ namespace Torrarex.Solitaire.GamePlayApi
         {
             _seed = NewSeed();
             Deal();
+            ShowWildCardFue();
             OnNewGameStarted?.Invoke(this, EventArgs.Empty);
         }
 
@@ -199,6 +202,7 @@ namespace Torrarex.Solitaire.GamePlayApi
             else
             {
                 Deal();
+                ShowWildCardFue();
             }
 
             GameRestartedEvent?.Invoke(this, EventArgs.Empty);
@@ -328,7 +332,11 @@ namespace Torrarex.Solitaire.GamePlayApi
 
         public int GetDealsLeft() => GetMaxDeals() - _counters.Deal;
 
-        public int GetMaxDeals() => Param("MaxDeals", Is(GameModes.GameModeNamesPyramid) || Is(GameModes.GameModeNamesTriPeaks) ? 3 : 1);
+        /// <summary>
+        /// Pyramid and TriPeaks allow three deals, one more in a deal started after the player opted into an extra deal.
+        /// </summary>
+        public int GetMaxDeals() => Param("MaxDeals", Is(GameModes.GameModeNamesPyramid) || Is(GameModes.GameModeNamesTriPeaks) ? 3 : 1)
+                                    + (_extraDeal ? 1 : 0);
 
         public int GetCurrentDeal() => _counters.Deal;
 
@@ -436,6 +444,11 @@ namespace Torrarex.Solitaire.GamePlayApi
                         NextDeal();
                         break;
                     case "optin":
+                        if (_optInService == null || !Task.Run(() => _optInService.ShouldShowOptIn(_statisticKey)).GetAwaiter().GetResult())
+                        {
+                            throw new InvalidOperationException("no opt-in is offered now");
+                        }
+
                         Input.Enabled = false;
                         OnShowOptInPopup?.Invoke(this, GameModeName);
                         break;
@@ -558,6 +571,7 @@ namespace Torrarex.Solitaire.GamePlayApi
             _scoring = ScoringType();
             _startScore = StartScore();
             _statisticKey = StatisticKey();
+            _extraDeal = _optInService?.Choice == OptInChoice.ExtraDeal && (Is(GameModes.GameModeNamesPyramid) || Is(GameModes.GameModeNamesTriPeaks));
             _counters = new Counters { Deal = 1, Score = _startScore };
             _undo.Clear();
             _time = TimeSpan.Zero;
@@ -566,6 +580,23 @@ namespace Torrarex.Solitaire.GamePlayApi
             OnDealEvent?.Invoke(this, EventArgs.Empty);
             CurrentTimeChanged?.Invoke(this, new CurrentTimeChangedEventArgs(_time));
             Changed();
+        }
+
+        /// <summary>
+        /// After the player opted into the wild card, the next Pyramid or TriPeaks deal asks for the wild card's
+        /// tutorial: its header's key, then its pages'.
+        /// </summary>
+        private bool ShowWildCardFue()
+        {
+            if (_wildCardFueShown || _optInService?.Choice != OptInChoice.WildCard
+                || !(Is(GameModes.GameModeNamesPyramid) || Is(GameModes.GameModeNamesTriPeaks)))
+            {
+                return false;
+            }
+
+            _wildCardFueShown = true;
+            OnTimeToShowFue?.Invoke(this, new List<string> { "FUE_WildCard_Header", "FUE_WildCard_1", "FUE_WildCard_2" });
+            return true;
         }
 
         /// <summary>
@@ -804,7 +835,7 @@ namespace Torrarex.Solitaire.GamePlayApi
             int.TryParse(Param(key), NumberStyles.Integer, CultureInfo.InvariantCulture, out var value) ? value : fallback;
 
         /// <summary>
-        /// Draws the state on the renderer's panel: mode, state, moves, score, time and the mode's counters.
+        /// Draws the state on the renderer's panel: mode, state, moves, score, time, the mode's counters and the theme.
         /// </summary>
         private void Render()
         {
@@ -827,7 +858,7 @@ namespace Torrarex.Solitaire.GamePlayApi
                     Math.Max(0, ChallengeProgress()), Goal);
             }
 
-            GameRenderer?.Render(text);
+            GameRenderer?.Render(text + ", theme " + Theme);
         }
 
         /// <summary>
