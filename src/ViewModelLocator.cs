@@ -56,26 +56,27 @@ namespace Torrarex.Solitaire
 			   null, null, null, null, null, null, null, null, null, null, null);
 
         /// <summary>
-        /// The seventh argument, the rate service, is null in the designer branch only.
+        /// The seventh argument is null in both branches, so the constructor must accept a missing
+        /// value in that position even at run time.
         /// </summary>
         public GamePageViewModel GamePageViewModel => !DesignMode.DesignModeEnabled? 
             new GamePageViewModel(Services.GamePlay, Services.GameProgress, 
 			   Services.GameOptionService, Services.Statistics.StatisticController, 
-			   Services.Statistics.StatisticPresenter, Services.NavigationManager, Services.RateGame, 
+			   Services.Statistics.StatisticPresenter, Services.NavigationManager, null, 
 			   Services.PopupService, Services.AudioManager, Services.Keyboard,
                Services.ManifestSafePointService, Services.GameAnimationService,
 			   Services.NetworkService, Services.StartFlowManager) 
 			: new GamePageViewModel(null, null, null, null, null, null, null, null, null, null, null, null, null, null);
 
         /// <summary>
-        /// The eleventh argument (the end-game animations, which only the classic game plays) is null
-        /// at run time as well, so this view model must run without it.
+        /// The eleventh and twelfth arguments are null at run time as well, so this view model must
+        /// run without them.
         /// </summary>
         public DailyChallengeGamePageViewModel DailyChallengeGamePageViewModel => !DesignMode.DesignModeEnabled? 
             new DailyChallengeGamePageViewModel(Services.GamePlay, Services.DcStatisticController, 
 			   Services.DailyChallengePopupService, Services.Statistics.StatisticPresenter, 
 			   Services.DailyChallengeContext, Services.NavigationManager, Services.GameOptionService, 
-			   Services.AudioManager, Services.Keyboard, Services.ManifestSafePointService, null, Services.RateGame,
+			   Services.AudioManager, Services.Keyboard, Services.ManifestSafePointService, null, null,
 			   Services.NetworkService, Services.StartFlowManager) 
 			: new DailyChallengeGamePageViewModel(null, null, null, null, null, null, null, null, null, null, null, null, null, null);
 
@@ -185,13 +186,13 @@ namespace Torrarex.Solitaire
 
         /// <summary>
         /// Mirrors the daily challenge game page: the same statistic controller is passed, and the
-        /// eleventh argument is null at run time.
+        /// eleventh and twelfth arguments are null at run time.
         /// </summary>
         public StarClubGamePageViewModel StarClubGamePageViewModel => !DesignMode.DesignModeEnabled? 
             new StarClubGamePageViewModel(Services.StarClubManager, Services.GamePlay, Services.DcStatisticController, 
 			   Services.PopupService, Services.Statistics.StatisticPresenter, Services.NavigationManager, 
 			   Services.GameOptionService, Services.AudioManager, Services.Keyboard, Services.ManifestSafePointService, 
-			   null, Services.RateGame, Services.NetworkService, Services.StartFlowManager) 
+			   null, null, Services.NetworkService, Services.StartFlowManager) 
 			: new StarClubGamePageViewModel(null, null, null, null, null, null, null, null, null, null, null, null, null, null);
 
 		/// <summary>

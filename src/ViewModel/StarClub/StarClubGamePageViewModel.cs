@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Threading.Tasks;
 using Torrarex.GameEngine.Core;
+using Torrarex.GamePlayApi;
 using Torrarex.Solitaire.GamePlayApi;
 using Torrarex.Solitaire.GamePlayApi.CompleteArgs;
 using Torrarex.Solitaire.Extensions;
