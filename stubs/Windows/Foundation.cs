@@ -115,9 +115,6 @@ namespace System
 
         public static TaskAwaiter<TResult> GetAwaiter<TResult>(this IAsyncOperation<TResult> source) => source.AsTask().GetAwaiter();
 
-        public static IAsyncAction AsAsyncAction(this Task source) =>
-            new AsyncOperation<bool>(source.ContinueWith(t => { t.GetAwaiter().GetResult(); return true; }));
-
         public static IAsyncOperation<TResult> AsAsyncOperation<TResult>(this Task<TResult> source) => new AsyncOperation<TResult>(source);
     }
 }

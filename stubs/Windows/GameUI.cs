@@ -41,8 +41,6 @@ namespace Windows.UI.ViewManagement
     /// </summary>
     public sealed class ApplicationViewTitleBar
     {
-        public bool IsVisible => false;
-
         public event TypedEventHandler<ApplicationViewTitleBar, object> IsVisibleChanged;
     }
 }

@@ -117,8 +117,6 @@ namespace Windows.UI.Xaml.Controls
     {
         public Brush Background { get; set; }
         public Brush Foreground { get; set; }
-        public Brush BorderBrush { get; set; }
-        public Thickness BorderThickness { get; set; }
         public Thickness Padding { get; set; }
         public double FontSize { get; set; } = 15;
         public FontFamily FontFamily { get; set; }
@@ -140,7 +138,6 @@ namespace Windows.UI.Xaml.Controls
             }
         }
         public bool IsTabStop { get; set; } = true;
-        public int TabIndex { get; set; }
         public KeyboardNavigationMode TabNavigation { get; set; }
         public FocusState FocusState { get; private set; }
 
@@ -151,8 +148,6 @@ namespace Windows.UI.Xaml.Controls
             RaiseFocus(true);
             return true;
         }
-
-        protected bool GetTemplateChild(string childName) => false;
     }
 
     /// <summary>
@@ -225,17 +220,9 @@ namespace Windows.UI.Xaml.Controls
         internal override IEnumerable<UIElement> VisualChildren => _content == null ? base.VisualChildren : new[] { _content };
     }
 
-    public enum NavigationCacheMode
-    {
-        Disabled,
-        Required,
-        Enabled
-    }
-
     public class Page : UserControl
     {
         public Frame Frame { get; internal set; }
-        public NavigationCacheMode NavigationCacheMode { get; set; }
 
         protected virtual void OnNavigatedTo(NavigationEventArgs e)
         {
@@ -266,10 +253,7 @@ namespace Windows.UI.Xaml.Controls
         public IList<PageStackEntry> BackStack { get; } = new List<PageStackEntry>();
         public IList<PageStackEntry> ForwardStack { get; } = new List<PageStackEntry>();
         public bool CanGoBack => BackStack.Count > 0;
-        public bool CanGoForward => ForwardStack.Count > 0;
-        public int BackStackDepth => BackStack.Count;
         public Type SourcePageType { get; private set; }
-        public Type CurrentSourcePageType => SourcePageType;
 
         public event NavigatedEventHandler Navigated;
         public event NavigatingCancelEventHandler Navigating;
@@ -284,13 +268,6 @@ namespace Windows.UI.Xaml.Controls
             var entry = BackStack[BackStack.Count - 1];
             if (NavigateCore(entry.SourcePageType, entry.Parameter, NavigationMode.Back))
                 BackStack.Remove(entry);
-        }
-
-        public void GoForward()
-        {
-            var entry = ForwardStack[ForwardStack.Count - 1];
-            if (NavigateCore(entry.SourcePageType, entry.Parameter, NavigationMode.Forward))
-                ForwardStack.Remove(entry);
         }
 
         private bool NavigateCore(Type sourcePageType, object parameter, NavigationMode mode)
@@ -357,29 +334,19 @@ namespace Windows.UI.Xaml.Controls
         public GridLength Height { get; set; }
     }
 
-    public sealed class ColumnDefinition : DependencyObject
-    {
-        public GridLength Width { get; set; }
-    }
-
     public class Grid : Panel
     {
         public static readonly DependencyProperty RowProperty = DependencyProperty.RegisterAttached("Row", typeof(int), typeof(Grid), new PropertyMetadata(0));
         public static readonly DependencyProperty ColumnProperty = DependencyProperty.RegisterAttached("Column", typeof(int), typeof(Grid), new PropertyMetadata(0));
         public static readonly DependencyProperty RowSpanProperty = DependencyProperty.RegisterAttached("RowSpan", typeof(int), typeof(Grid), new PropertyMetadata(1));
-        public static readonly DependencyProperty ColumnSpanProperty = DependencyProperty.RegisterAttached("ColumnSpan", typeof(int), typeof(Grid), new PropertyMetadata(1));
 
         public IList<RowDefinition> RowDefinitions { get; } = new List<RowDefinition>();
-        public IList<ColumnDefinition> ColumnDefinitions { get; } = new List<ColumnDefinition>();
 
         public static int GetRow(FrameworkElement element) => (int)element.GetValue(RowProperty);
         public static void SetRow(FrameworkElement element, int value) => element.SetValue(RowProperty, value);
         public static int GetColumn(FrameworkElement element) => (int)element.GetValue(ColumnProperty);
         public static void SetColumn(FrameworkElement element, int value) => element.SetValue(ColumnProperty, value);
-        public static int GetRowSpan(FrameworkElement element) => (int)element.GetValue(RowSpanProperty);
         public static void SetRowSpan(FrameworkElement element, int value) => element.SetValue(RowSpanProperty, value);
-        public static int GetColumnSpan(FrameworkElement element) => (int)element.GetValue(ColumnSpanProperty);
-        public static void SetColumnSpan(FrameworkElement element, int value) => element.SetValue(ColumnSpanProperty, value);
     }
 
     public class StackPanel : Panel
@@ -390,15 +357,8 @@ namespace Windows.UI.Xaml.Controls
     public class Canvas : Panel
     {
         public static readonly DependencyProperty ZIndexProperty = DependencyProperty.RegisterAttached("ZIndex", typeof(int), typeof(Canvas), new PropertyMetadata(0));
-        public static readonly DependencyProperty LeftProperty = DependencyProperty.RegisterAttached("Left", typeof(double), typeof(Canvas), new PropertyMetadata(0.0));
-        public static readonly DependencyProperty TopProperty = DependencyProperty.RegisterAttached("Top", typeof(double), typeof(Canvas), new PropertyMetadata(0.0));
 
-        public static int GetZIndex(UIElement element) => (int)element.GetValue(ZIndexProperty);
         public static void SetZIndex(UIElement element, int value) => element.SetValue(ZIndexProperty, value);
-        public static double GetLeft(UIElement element) => (double)element.GetValue(LeftProperty);
-        public static void SetLeft(UIElement element, double value) => element.SetValue(LeftProperty, value);
-        public static double GetTop(UIElement element) => (double)element.GetValue(TopProperty);
-        public static void SetTop(UIElement element, double value) => element.SetValue(TopProperty, value);
     }
 
     /// <summary>
@@ -410,8 +370,6 @@ namespace Windows.UI.Xaml.Controls
         private UIElement _child;
 
         public Brush Background { get; set; }
-        public Brush BorderBrush { get; set; }
-        public Thickness BorderThickness { get; set; }
         public CornerRadius CornerRadius { get; set; }
         public Thickness Padding { get; set; }
 
@@ -440,8 +398,6 @@ namespace Windows.UI.Xaml.Controls
     {
         public ScrollBarVisibility VerticalScrollBarVisibility { get; set; } = ScrollBarVisibility.Visible;
         public ScrollBarVisibility HorizontalScrollBarVisibility { get; set; } = ScrollBarVisibility.Disabled;
-        public ScrollMode VerticalScrollMode { get; set; }
-        public ScrollMode HorizontalScrollMode { get; set; }
         public double HorizontalOffset { get; private set; }
         public double VerticalOffset { get; private set; }
         public float ZoomFactor { get; private set; } = 1;
@@ -461,13 +417,6 @@ namespace Windows.UI.Xaml.Controls
             ChangeView(horizontalOffset, verticalOffset, zoomFactor);
     }
 
-    public enum ScrollMode
-    {
-        Disabled,
-        Enabled,
-        Auto
-    }
-
     public class TextBlock : FrameworkElement
     {
         public string Text { get; set; } = "";
@@ -475,25 +424,14 @@ namespace Windows.UI.Xaml.Controls
         public double FontSize { get; set; } = 15;
         public FontFamily FontFamily { get; set; }
         public TextWrapping TextWrapping { get; set; } = TextWrapping.NoWrap;
-        public TextAlignment TextAlignment { get; set; }
 
         internal override string DisplayText => Text;
-    }
-
-    public enum TextAlignment
-    {
-        Center,
-        Left,
-        Right,
-        Justify
     }
 
     public class TextBox : Control
     {
         private string _text = "";
 
-        public string PlaceholderText { get; set; }
-        public int MaxLength { get; set; }
         public TextWrapping TextWrapping { get; set; }
         public bool IsReadOnly { get; set; }
 
@@ -526,9 +464,6 @@ namespace Windows.UI.Xaml.Controls
     {
         public ImageSource Source { get; set; }
         public Stretch Stretch { get; set; } = Stretch.Uniform;
-
-        public event ExceptionRoutedEventHandler ImageFailed;
-        public event RoutedEventHandler ImageOpened;
     }
 
     public class Button : ButtonBase
@@ -589,7 +524,6 @@ namespace Windows.UI.Xaml.Controls
 
     public class Slider : RangeBase
     {
-        public double StepFrequency { get; set; } = 1;
         public Orientation Orientation { get; set; } = Orientation.Horizontal;
     }
 
@@ -616,7 +550,6 @@ namespace Windows.UI.Xaml.Controls
         public DataTemplate ItemTemplate { get; set; }
         public DataTemplateSelector ItemTemplateSelector { get; set; }
         public ItemsPanelTemplate ItemsPanel { get; set; }
-        public Style ItemContainerStyle { get; set; }
         public string DisplayMemberPath { get; set; }
 
         public object ItemsSource
@@ -636,18 +569,6 @@ namespace Windows.UI.Xaml.Controls
         internal IList<object> CurrentItems => _itemsSource is IEnumerable source ? source.Cast<object>().ToList() : Items.ToList();
 
         internal override IEnumerable<UIElement> VisualChildren => _containers;
-
-        public DependencyObject ContainerFromItem(object item)
-        {
-            var index = CurrentItems.IndexOf(item);
-            return index >= 0 && index < _containers.Count ? _containers[index] : null;
-        }
-
-        public object ItemFromContainer(DependencyObject container)
-        {
-            var index = _containers.IndexOf(container as UIElement);
-            return index >= 0 ? CurrentItems[index] : null;
-        }
 
         internal override void OnTapped(TappedRoutedEventArgs e, UIElement child)
         {
@@ -748,7 +669,6 @@ namespace Windows.UI.Xaml.Controls
     public class ComboBox : Selector
     {
         public object Header { get; set; }
-        public bool IsDropDownOpen { get; set; }
     }
 
     [ContentProperty(Name = "Sections")]
@@ -774,10 +694,6 @@ namespace Windows.UI.Xaml.Controls
         public event HubSectionHeaderClickEventHandler SectionHeaderClick;
 
         internal override IEnumerable<UIElement> VisualChildren => _sections;
-
-        public void ScrollToSection(HubSection section)
-        {
-        }
 
         internal override void OnTapped(TappedRoutedEventArgs e, UIElement child)
         {
@@ -825,19 +741,8 @@ namespace Windows.UI.Xaml.Controls
     {
         public Uri Source { get; set; }
         public bool AutoPlay { get; set; } = true;
-        public bool IsLooping { get; set; }
-        public bool IsMuted { get; set; }
-        public double Volume { get; set; } = 0.5;
         public bool IsPlaying { get; private set; }
         public int PlayCount { get; private set; }
-
-        public event RoutedEventHandler MediaEnded;
-        public event RoutedEventHandler MediaOpened;
-        public event ExceptionRoutedEventHandler MediaFailed;
-
-        public void SetSource(object stream, string mimeType)
-        {
-        }
 
         public void Play()
         {
@@ -905,9 +810,6 @@ namespace Windows.UI.Xaml.Controls.Primitives
     {
         public ICommand Command { get; set; }
         public object CommandParameter { get; set; }
-        public ClickMode ClickMode { get; set; }
-        public bool IsPressed { get; private set; }
-        public bool IsPointerOver { get; private set; }
 
         public event RoutedEventHandler Click;
 
@@ -925,13 +827,6 @@ namespace Windows.UI.Xaml.Controls.Primitives
             if (Command?.CanExecute(CommandParameter) == true)
                 Command.Execute(CommandParameter);
         }
-    }
-
-    public enum ClickMode
-    {
-        Release,
-        Press,
-        Hover
     }
 
     public class ToggleButton : ButtonBase
@@ -956,7 +851,6 @@ namespace Windows.UI.Xaml.Controls.Primitives
         public double Minimum { get; set; }
         public double Maximum { get; set; } = 100;
         public double SmallChange { get; set; } = 1;
-        public double LargeChange { get; set; } = 10;
 
         public double Value
         {
@@ -992,8 +886,6 @@ namespace Windows.UI.Xaml.Controls.Primitives
     public class Selector : ItemsControl
     {
         private object _selectedItem;
-
-        public object SelectedValue => _selectedItem;
 
         public object SelectedItem
         {
@@ -1031,15 +923,6 @@ namespace Windows.UI.Xaml.Controls.Primitives
         }
     }
 
-    public enum FlyoutPlacementMode
-    {
-        Top,
-        Bottom,
-        Left,
-        Right,
-        Full
-    }
-
     /// <summary>
     /// A flyout shows its content above the window while it is open; its content takes its data context from the
     /// element it is shown at.
@@ -1051,7 +934,6 @@ namespace Windows.UI.Xaml.Controls.Primitives
 
         private Popup _popup;
 
-        public FlyoutPlacementMode Placement { get; set; }
         public FrameworkElement Target { get; private set; }
         public bool IsOpen => _popup?.IsOpen == true;
 

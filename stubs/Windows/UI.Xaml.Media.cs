@@ -59,8 +59,6 @@ namespace Windows.UI.Xaml.Media
     {
         public double ScaleX { get; set; } = 1;
         public double ScaleY { get; set; } = 1;
-        public double CenterX { get; set; }
-        public double CenterY { get; set; }
     }
 
     public sealed class TranslateTransform : Transform
@@ -74,8 +72,6 @@ namespace Windows.UI.Xaml.Media
         public double ScaleX { get; set; } = 1;
         public double ScaleY { get; set; } = 1;
         public double TranslateX { get; set; }
-        public double TranslateY { get; set; }
-        public double Rotation { get; set; }
     }
 
     public static class VisualTreeHelper
@@ -86,8 +82,6 @@ namespace Windows.UI.Xaml.Media
 
         public static DependencyObject GetChild(DependencyObject reference, int childIndex) =>
             ((UIElement)reference).VisualChildren.ElementAt(childIndex);
-
-        public static IReadOnlyList<Controls.Primitives.Popup> GetOpenPopups(Window window) => Controls.Primitives.Popup.OpenPopups.ToList();
     }
 }
 
@@ -95,8 +89,6 @@ namespace Windows.UI.Xaml.Media.Imaging
 {
     public class BitmapSource : ImageSource
     {
-        public int PixelWidth { get; protected set; }
-        public int PixelHeight { get; protected set; }
     }
 
     public sealed class BitmapImage : BitmapSource
@@ -112,33 +104,17 @@ namespace Windows.UI.Xaml.Media.Imaging
 
         public Uri UriSource { get; set; }
 
-        public event RoutedEventHandler ImageOpened;
-        public event ExceptionRoutedEventHandler ImageFailed;
-
         public override string ToString() => UriSource?.ToString();
     }
 }
 
 namespace Windows.UI.Xaml.Media.Animation
 {
-    public enum FillBehavior
-    {
-        HoldEnd,
-        Stop
-    }
-
     public enum ClockState
     {
         Active,
         Filling,
         Stopped
-    }
-
-    public struct RepeatBehavior
-    {
-        public static RepeatBehavior Forever => new RepeatBehavior { IsForever = true };
-
-        public bool IsForever { get; private set; }
     }
 
     public class Timeline : DependencyObject
@@ -149,10 +125,6 @@ namespace Windows.UI.Xaml.Media.Animation
             DependencyProperty.RegisterAttached("TargetProperty", typeof(string), typeof(Timeline), new PropertyMetadata(null));
 
         public Duration Duration { get; set; }
-        public TimeSpan? BeginTime { get; set; }
-        public bool AutoReverse { get; set; }
-        public FillBehavior FillBehavior { get; set; }
-        public RepeatBehavior RepeatBehavior { get; set; }
         public string Name { get; set; }
 
         public event EventHandler<object> Completed;
@@ -165,7 +137,6 @@ namespace Windows.UI.Xaml.Media.Animation
         public double? From { get; set; }
         public double? To { get; set; }
         public double? By { get; set; }
-        public bool EnableDependentAnimation { get; set; }
     }
 
     /// <summary>
@@ -178,14 +149,8 @@ namespace Windows.UI.Xaml.Media.Animation
         public IList<Timeline> Children { get; } = new List<Timeline>();
         public ClockState State { get; private set; } = ClockState.Stopped;
 
-        public static string GetTargetName(Timeline element) => (string)element.GetValue(TargetNameProperty);
         public static void SetTargetName(Timeline element, string name) => element.SetValue(TargetNameProperty, name);
-        public static string GetTargetProperty(Timeline element) => (string)element.GetValue(TargetPropertyProperty);
         public static void SetTargetProperty(Timeline element, string path) => element.SetValue(TargetPropertyProperty, path);
-
-        public static void SetTarget(Timeline timeline, DependencyObject target)
-        {
-        }
 
         public void Begin()
         {
@@ -210,10 +175,6 @@ namespace Windows.UI.Xaml.Media.Animation
         {
         }
 
-        public void SkipToFill()
-        {
-        }
-
         public ClockState GetCurrentState() => State;
     }
 }
@@ -229,8 +190,6 @@ namespace Windows.UI.Xaml.Input
     public sealed class TappedRoutedEventArgs : RoutedEventArgs
     {
         public bool Handled { get; set; }
-
-        public Point GetPosition(UIElement relativeTo) => new Point();
     }
 
     public sealed class PointerRoutedEventArgs : RoutedEventArgs

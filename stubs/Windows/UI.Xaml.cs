@@ -33,8 +33,6 @@ namespace Windows.UI.Xaml
 
     public delegate void WindowSizeChangedEventHandler(object sender, WindowSizeChangedEventArgs e);
 
-    public delegate void ExceptionRoutedEventHandler(object sender, ExceptionRoutedEventArgs e);
-
     public class Application
     {
         public Application()
@@ -165,8 +163,6 @@ namespace Windows.UI.Xaml
             }
         }
 
-        public PropertyMetadata GetMetadata(Type forType) => Metadata;
-
         public static DependencyProperty Register(string name, Type propertyType, Type ownerType, PropertyMetadata typeMetadata) =>
             new DependencyProperty(name, propertyType, ownerType, typeMetadata);
 
@@ -220,17 +216,6 @@ namespace Windows.UI.Xaml
                 OnValueChanged(dp, old, value);
         }
 
-        public void ClearValue(DependencyProperty dp)
-        {
-            var old = GetValue(dp);
-            _values.Remove(dp);
-            var value = GetValue(dp);
-            if (!Equals(old, value))
-                OnValueChanged(dp, old, value);
-        }
-
-        public object ReadLocalValue(DependencyProperty dp) => _values.TryGetValue(dp, out var value) ? value : DependencyProperty.UnsetValue;
-
         internal bool HasLocalValue(DependencyProperty dp) => _values.ContainsKey(dp);
 
         internal virtual object GetDefaultValue(DependencyProperty dp) => dp.DefaultValue;
@@ -248,11 +233,6 @@ namespace Windows.UI.Xaml
     {
         public Size NewSize { get; internal set; }
         public Size PreviousSize { get; internal set; }
-    }
-
-    public sealed class ExceptionRoutedEventArgs : RoutedEventArgs
-    {
-        public string ErrorMessage { get; internal set; }
     }
 
     public sealed class DataContextChangedEventArgs
@@ -393,8 +373,6 @@ namespace Windows.UI.Xaml
         public event TappedEventHandler Tapped;
         public event PointerEventHandler PointerPressed;
         public event PointerEventHandler PointerReleased;
-        public event PointerEventHandler PointerEntered;
-        public event PointerEventHandler PointerExited;
         public event KeyEventHandler KeyDown;
         public event KeyEventHandler KeyUp;
         public event RoutedEventHandler GotFocus;
@@ -420,10 +398,6 @@ namespace Windows.UI.Xaml
         public Windows.UI.Xaml.Media.GeneralTransform TransformToVisual(UIElement visual) => new Windows.UI.Xaml.Media.GeneralTransform();
 
         public void UpdateLayout()
-        {
-        }
-
-        public void InvalidateArrange()
         {
         }
 
@@ -538,10 +512,7 @@ namespace Windows.UI.Xaml
         public object Tag { get; set; }
         public double Width { get; set; } = double.NaN;
         public double Height { get; set; } = double.NaN;
-        public double MinWidth { get; set; }
-        public double MinHeight { get; set; }
         public double MaxWidth { get; set; } = double.PositiveInfinity;
-        public double MaxHeight { get; set; } = double.PositiveInfinity;
         public Thickness Margin { get; set; }
         public HorizontalAlignment HorizontalAlignment { get; set; } = HorizontalAlignment.Stretch;
         public VerticalAlignment VerticalAlignment { get; set; } = VerticalAlignment.Stretch;
@@ -733,7 +704,6 @@ namespace Windows.UI.Xaml
         }
 
         public Type TargetType { get; set; }
-        public Style BasedOn { get; set; }
         public IList<Setter> Setters { get; } = new List<Setter>();
     }
 
@@ -820,8 +790,7 @@ namespace Windows.UI.Xaml
     }
 
     /// <summary>
-    /// Records the current state of each group; a control's groups are those of its own element or of the first
-    /// element under it that has groups.
+    /// Records the current state of each group.
     /// </summary>
     public class VisualStateManager : DependencyObject
     {
@@ -837,37 +806,6 @@ namespace Windows.UI.Xaml
                 obj.SetValue(VisualStateGroupsProperty, groups);
             }
             return groups;
-        }
-
-        public static bool GoToState(Control control, string stateName, bool useTransitions)
-        {
-            foreach (var element in Descendants(control))
-            {
-                var groups = (IList<VisualStateGroup>)element.GetValue(VisualStateGroupsProperty);
-                if (groups == null || groups.Count == 0)
-                    continue;
-                foreach (var group in groups)
-                {
-                    var state = group.States.FirstOrDefault(s => s.Name == stateName);
-                    if (state != null)
-                    {
-                        group.GoTo(state, control);
-                        return true;
-                    }
-                }
-                return false;
-            }
-            return false;
-        }
-
-        private static IEnumerable<UIElement> Descendants(UIElement element)
-        {
-            yield return element;
-            foreach (var child in element.VisualChildren)
-            {
-                foreach (var descendant in Descendants(child))
-                    yield return descendant;
-            }
         }
     }
 }

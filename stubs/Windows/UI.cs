@@ -26,7 +26,6 @@ namespace Windows.UI
     {
         public static Color Transparent => Color.FromArgb(0, 255, 255, 255);
         public static Color Black => Color.FromArgb(255, 0, 0, 0);
-        public static Color White => Color.FromArgb(255, 255, 255, 255);
         public static Color Red => Color.FromArgb(255, 255, 0, 0);
     }
 }
@@ -224,16 +223,8 @@ namespace Windows.UI.Core
         public bool Handled { get; set; }
     }
 
-    public enum AppViewBackButtonVisibility
-    {
-        Visible,
-        Collapsed
-    }
-
     public sealed class SystemNavigationManager
     {
-        public AppViewBackButtonVisibility AppViewBackButtonVisibility { get; set; }
-
         public event EventHandler<BackRequestedEventArgs> BackRequested;
 
         /// <summary>
@@ -258,7 +249,6 @@ namespace Windows.UI.ViewManagement
 
         public Size PreferredMinSize { get; private set; }
         public bool IsFullScreenMode { get; private set; }
-        public Rect VisibleBounds => Window.Current.Bounds;
         public ApplicationViewBoundsMode DesiredBoundsMode { get; private set; }
         public ApplicationViewTitleBar TitleBar { get; } = new ApplicationViewTitleBar();
 

@@ -11,17 +11,12 @@ namespace Torrarex.Win10.Core.GameOptions
 
     public class GameOptionProviderFactory
     {
-        private readonly IUserDataManager _localDataManager;
         private readonly IUserDataManager _userDataManager;
 
         public GameOptionProviderFactory(IUserDataManager localDataManager, IUserDataManager userDataManager)
         {
-            _localDataManager = localDataManager;
             _userDataManager = userDataManager;
         }
-
-        /// <summary>A provider over this device's data.</summary>
-        public GameOptionProvider CreateLocalProvider() => new GameOptionProvider(_localDataManager);
 
         /// <summary>A provider over the user's data (the cloud copy when someone is signed in).</summary>
         public GameOptionProvider CreateUserProvider() => new GameOptionProvider(_userDataManager);

@@ -34,25 +34,6 @@ namespace Torrarex.Win10.Core.UserData
             }
         }
 
-        /// <summary>Keeps the mode's game in progress; null or empty removes it.</summary>
-        public async Task Save(string mode, string progress)
-        {
-            await _lock.WaitAsync();
-            try
-            {
-                var games = await GetGames();
-                if (string.IsNullOrEmpty(progress))
-                    games.Games.Remove(mode);
-                else
-                    games.Games[mode] = progress;
-                await _userDataManager.SaveAsync(Key, games);
-            }
-            finally
-            {
-                _lock.Release();
-            }
-        }
-
         /// <summary>The user's data changed: read the games again when next asked.</summary>
         public Task OnUserDataLoaded()
         {

@@ -1,4 +1,4 @@
-// Replacement of the maker's XAML toolkit (Torrarex.Win10.Xaml.Toolkit.Controls): small controls (full-screen button, HUD items, preloader, Xbox Live button, adaptive trigger).
+// Replacement of the maker's XAML toolkit (Torrarex.Win10.Xaml.Toolkit.Controls): small controls (full-screen button, HUD items, preloader, the game service's sign-in button, adaptive trigger).
 using Torrarex.Win10.Core.Mvvm.Commands;
 using Windows.UI.ViewManagement;
 using Windows.UI.Xaml;
@@ -117,33 +117,12 @@ namespace Torrarex.Win10.Xaml.Toolkit.Controls
     }
 
     /// <summary>
-    /// The Xbox Live button: an icon button running IconButtonCommand and the guest text beside it.
+    /// The game service's sign-in button; only the type info creates it and sets its members.
     /// </summary>
     public class XboxLiveControl : UserControl
     {
-        public static readonly DependencyProperty IconButtonCommandProperty = Dp.Register<XboxLiveControl>(nameof(IconButtonCommand), typeof(RelayCommand), null, OnChanged);
-        public static readonly DependencyProperty GuestTextProperty = Dp.Register<XboxLiveControl>(nameof(GuestText), typeof(string), null, OnChanged);
-
-        private readonly Button _icon = new Button { Name = "IconButton" };
-        private readonly TextBlock _guest = new TextBlock { Name = "GuestTextBlock" };
-
-        public XboxLiveControl()
-        {
-            var panel = new StackPanel { Orientation = Orientation.Horizontal };
-            panel.Children.Add(_icon);
-            panel.Children.Add(_guest);
-            Content = panel;
-        }
-
-        public RelayCommand IconButtonCommand { get => (RelayCommand)GetValue(IconButtonCommandProperty); set => SetValue(IconButtonCommandProperty, value); }
-        public string GuestText { get => (string)GetValue(GuestTextProperty); set => SetValue(GuestTextProperty, value); }
-
-        private static void OnChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
-        {
-            var control = (XboxLiveControl)d;
-            control._icon.Command = control.IconButtonCommand;
-            control._guest.Text = control.GuestText ?? "";
-        }
+        public RelayCommand IconButtonCommand { get; set; }
+        public string GuestText { get; set; }
     }
 
     /// <summary>
