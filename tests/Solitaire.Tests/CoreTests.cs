@@ -16,7 +16,7 @@ namespace Solitaire.Tests
         [Fact]
         public void HomeFromAStarClubGameAsksThenGoesBackToTheMainPage()
         {
-            MainPageTests.StartWithNewsRead();
+            Shown.Restart();
             foreach (var tap in new[] { "Star Club", "World_1", "Pack_1-1" })
             {
                 AppHost.Until(() => ConsoleHost.Find(tap) != null);
@@ -43,7 +43,7 @@ namespace Solitaire.Tests
         [Fact]
         public void FinishedGameSurvivesARestartInTheStatistics()
         {
-            MainPageTests.StartWithNewsRead();
+            Shown.Restart();
             var before = KlondikeGamesPlayed();
             AppHost.Type("tap Klondike");
             AppHost.Until(() => ConsoleHost.Find("BackButton") != null);

@@ -18,7 +18,7 @@ namespace Solitaire.Tests
         [Fact]
         public void TilesMenuBannerAndNewsLeadWhereTheySay()
         {
-            StartWithNewsRead();
+            Shown.Restart();
             var tiles = new (string Input, Type Page)[]
             {
                 ("tap Klondike", typeof(GamePage)),
@@ -56,7 +56,7 @@ namespace Solitaire.Tests
         [Fact]
         public void ChosenThemeIsCurrentStartsTheNextGameAndSurvivesARestart()
         {
-            StartWithNewsRead();
+            Shown.Restart();
             AppHost.Type("tap Themes");
             var themes = (ThemesPageViewModel)((FrameworkElement)AppHost.Page).DataContext;
             var chosen = themes.Themes.First(theme => !theme.IsCurrent);
@@ -80,7 +80,7 @@ namespace Solitaire.Tests
         [Fact]
         public void ChallengeTilesShowTheSavedBadgesAndTheStarClubsCollections()
         {
-            StartWithNewsRead();
+            Shown.Restart();
             var progress = new DcUserData();
             var first = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
             for (var day = 0; day < MonthProgress.BadgeThresholds[0]; day++)
@@ -100,7 +100,7 @@ namespace Solitaire.Tests
         [Fact]
         public void AwardsPageShowsTheAwardAWinEarns()
         {
-            StartWithNewsRead();
+            Shown.Restart();
             AppHost.Type("select AwardsList 1");
             AppHost.Until(() => AppHost.Page is AwardsPage);
             Assert.Contains("Klondike Winner", Shown.Of("OpenAwardsList"));
@@ -144,15 +144,6 @@ namespace Solitaire.Tests
                 AppHost.Type("tap Button01");
             AppHost.Type("back");
             BackOnMainPage();
-        }
-
-        /// <summary>
-        /// Starts the app and reads the news, so that no news popup opens over the pages a test goes to.
-        /// </summary>
-        internal static void StartWithNewsRead()
-        {
-            AppHost.Start();
-            AppHost.Home();
         }
 
         /// <summary>

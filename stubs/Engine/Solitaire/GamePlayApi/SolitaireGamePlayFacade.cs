@@ -335,8 +335,7 @@ namespace Torrarex.Solitaire.GamePlayApi
         /// <summary>
         /// Pyramid and TriPeaks allow three deals, one more in a deal started after the player opted into an extra deal.
         /// </summary>
-        public int GetMaxDeals() => Param("MaxDeals", Is(GameModes.GameModeNamesPyramid) || Is(GameModes.GameModeNamesTriPeaks) ? 3 : 1)
-                                    + (_extraDeal ? 1 : 0);
+        public int GetMaxDeals() => Param("MaxDeals", IsPyramidOrTriPeaks() ? 3 : 1) + (_extraDeal ? 1 : 0);
 
         public int GetCurrentDeal() => _counters.Deal;
 
@@ -571,7 +570,7 @@ namespace Torrarex.Solitaire.GamePlayApi
             _scoring = ScoringType();
             _startScore = StartScore();
             _statisticKey = StatisticKey();
-            _extraDeal = _optInService?.Choice == OptInChoice.ExtraDeal && (Is(GameModes.GameModeNamesPyramid) || Is(GameModes.GameModeNamesTriPeaks));
+            _extraDeal = _optInService?.Choice == OptInChoice.ExtraDeal && IsPyramidOrTriPeaks();
             _counters = new Counters { Deal = 1, Score = _startScore };
             _undo.Clear();
             _time = TimeSpan.Zero;
@@ -588,8 +587,7 @@ namespace Torrarex.Solitaire.GamePlayApi
         /// </summary>
         private bool ShowWildCardFue()
         {
-            if (_wildCardFueShown || _optInService?.Choice != OptInChoice.WildCard
-                || !(Is(GameModes.GameModeNamesPyramid) || Is(GameModes.GameModeNamesTriPeaks)))
+            if (_wildCardFueShown || _optInService?.Choice != OptInChoice.WildCard || !IsPyramidOrTriPeaks())
             {
                 return false;
             }
@@ -829,6 +827,8 @@ namespace Torrarex.Solitaire.GamePlayApi
 
         private bool Is(string mode) => GameModeName == mode;
 
+        private bool IsPyramidOrTriPeaks() => Is(GameModes.GameModeNamesPyramid) || Is(GameModes.GameModeNamesTriPeaks);
+
         private string Param(string key) => _params.TryGetValue(key, out var value) ? value : null;
 
         private int Param(string key, int fallback) =>
@@ -846,7 +846,7 @@ namespace Torrarex.Solitaire.GamePlayApi
             {
                 text += ", stacks " + c.Stacks;
             }
-            else if (Is(GameModes.GameModeNamesPyramid) || Is(GameModes.GameModeNamesTriPeaks))
+            else if (IsPyramidOrTriPeaks())
             {
                 text += string.Format(CultureInfo.InvariantCulture, ", rows {0}, peaks {1}, boards {2}, deal {3}/{4}",
                     c.Rows, c.Peaks, c.Boards, c.Deal, GetMaxDeals());

@@ -1,4 +1,4 @@
-// Replacement of the maker's Star Club library (Torrarex.Win10.StarClub.View.Animations): the star and unlock animations, which complete at once.
+// Replacement of the maker's Star Club library (Torrarex.Win10.StarClub.View.Animations): the star and unlock animation (which this build never creates) and the sprite animation, which completes at once.
 using System;
 using Windows.UI.Core;
 using Windows.UI.Xaml;
