@@ -52,6 +52,8 @@ namespace Torrarex.Solitaire
                 var splash = new ExtendedSplash(e.SplashScreen);
                 rootFrame.XamlFrame.Content = splash;
             }
+            // The system's splash screen gives way once the window is activated, on a relaunch too.
+            Window.Current.Activate();
         }
 
         private void App_Resuming(object sender, object e)

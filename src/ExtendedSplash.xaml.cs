@@ -18,8 +18,6 @@ namespace Torrarex.Solitaire
         {
             _splashScreen = splashScreen;
             this.InitializeComponent();
-            // The system's splash screen gives way to this one once the window is activated.
-            Window.Current.Activate();
         }
 
         /// <summary>

@@ -42,8 +42,8 @@ namespace Torrarex.Solitaire.View
 
         public UserControl GetFueControl(string message, string image)
         {
-            // Each call replaces the previous intro control; only the newest one is closed by
-            // PopupClosed.
+            // Each call replaces the previous intro control in the field; PopupClosed closes the
+            // control that raised Closed.
             _fueControl = new FueControl()
             {
                 Header = LocalizationManager.Instance.GetLocalizedString("StarClubText"),
@@ -119,8 +119,8 @@ namespace Torrarex.Solitaire.View
         {
             // The popup is closed and its field cleared before FuePopupClosed is raised, so
             // subscribers can show a new intro popup.
-            _popupService.Close(_fueControl, true);
-            _fueControl.Closed -= PopupClosed;
+            _popupService.Close((FueControl)sender, true);
+            ((FueControl)sender).Closed -= PopupClosed;
             _fueControl = null;
 
             // The null check skips raising the event when nobody has subscribed.

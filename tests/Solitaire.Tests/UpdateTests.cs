@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Text.Json.Nodes;
 using Torrarex.Solitaire.View;
 using Torrarex.Solitaire.ViewModel.GamePage;
@@ -53,6 +54,9 @@ namespace Solitaire.Tests
         /// </summary>
         private static void Answer(string text)
         {
+            // The news popup of a first start may open over the update popup: the user closes it first.
+            if (AppHost.Screen.Split("\nPopup\n").Last().Contains("#NewsCloseButton"))
+                AppHost.Type("tap NewsCloseButton");
             var popup = Shown.Of("MandatoryUpdateConfirmationPopup") ?? Shown.Of("MandatoryUpdateCancelPopup");
             var button = text == "Cancel" ? "Button02" : "Button01";
             Assert.Contains($"#{button} \"{text}\"", popup);

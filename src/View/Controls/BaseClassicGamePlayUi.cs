@@ -34,6 +34,7 @@ namespace Torrarex.Solitaire.View.Controls
         {
             _scoreBox.Stretch = Stretch.None;
             _scoreBox.InvalidateMeasure();
+            _scoreBox.UpdateLayout();
             _scoreViewboxWidth = (int) (_scoreBox.ActualWidth + _scoreBox.Margin.Left + _scoreBox.Margin.Right);
 
             _scoreBox.MaxWidth = _scoreViewboxWidth;

@@ -21,7 +21,7 @@ namespace Torrarex.Solitaire.View.StarClub
         /// Missing or null commands are tolerated. The back action checks for null before running.
         /// </summary>
         public static readonly DependencyProperty BackButtonCommandProperty = DependencyProperty
-           .Register("BackButtonCommand", typeof(ICommand), typeof(HeaderMenu), new PropertyMetadata(DependencyProperty.UnsetValue));
+           .Register("BackButtonCommand", typeof(ICommand), typeof(HeaderMenu), new PropertyMetadata(null));
 
         public static readonly DependencyProperty BackButtonCommandParameterProperty = DependencyProperty
           .Register("BackButtonCommandParameter", typeof(object), typeof(HeaderMenu), new PropertyMetadata(null));

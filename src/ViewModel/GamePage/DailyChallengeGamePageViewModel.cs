@@ -375,7 +375,7 @@ namespace Torrarex.Solitaire.ViewModel.GamePage
             ManifestSafePointService.ExitSafePoint();
             // Subscribed before the game is started so that the ChallengeStarted raised during
             // start-up reaches OnShouldDisplayGoal and fills the goal popup's name, icon and
-            // description. OnSessionComplete removes this handler again.
+            // description. OnSessionComplete and StopGame remove this handler again.
             GamePlay.ChallengeStarted += OnShouldDisplayGoal;
             // This handler is removed in StopGame, so every StartGame call must be paired with a
             // StopGame to avoid stacking handlers.
@@ -522,10 +522,11 @@ namespace Torrarex.Solitaire.ViewModel.GamePage
 
         public override async Task StopGame()
         {
-            // Options are detached and the new-game handler is removed before the base class stops
-            // the game.
+            // Options are detached and the new-game and goal handlers are removed before the base
+            // class stops the game.
             _gameOptionsService.DetachGamePlay();
             GamePlay.OnNewGameStarted -= OnNewGameStarted;
+            GamePlay.ChallengeStarted -= OnShouldDisplayGoal;
             await base.StopGame();
         }
 

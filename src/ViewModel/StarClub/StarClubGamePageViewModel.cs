@@ -499,11 +499,10 @@ namespace Torrarex.Solitaire.ViewModel.StarClub
                 viewModel.Popup = StarClubManager.StarClubViewProvider.GameFailedPopup;
                 viewModel.Popup.DataContext = viewModel;
 
-                // Closed is attached before CloseAll, so closing any popup that is already open
-                // also fires OnPopupServiceClosed. That turns input back on and detaches the
-                // handler, which could happen before the failed popup appears.
-                GamePagePopupService.Closed += OnPopupServiceClosed;
+                // Closed is attached after CloseAll, so only the failed popup's close fires
+                // OnPopupServiceClosed, which turns input back on and detaches the handler.
                 GamePagePopupService.CloseAll();
+                GamePagePopupService.Closed += OnPopupServiceClosed;
                 GamePagePopupService.ShowModalAsync(viewModel.Popup);
                 // The failed result is reported without waiting for the modal popup to close.
                 _startData.FinishedChallengeAction(ChallengeState.Failed);

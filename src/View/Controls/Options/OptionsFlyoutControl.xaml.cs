@@ -46,6 +46,7 @@ namespace Torrarex.Solitaire.View.Controls.Options
             // No mode name means only the common options are shown.
             if (string.IsNullOrEmpty(gameType))
             {
+                _optionsViewModelBase = null;
                 return;
             }
 
