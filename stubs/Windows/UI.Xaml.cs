@@ -138,8 +138,6 @@ namespace Windows.UI.Xaml
 
     public sealed class DependencyProperty
     {
-        public static readonly object UnsetValue = new object();
-
         private DependencyProperty(string name, Type propertyType, Type ownerType, PropertyMetadata metadata)
         {
             Name = name;
@@ -157,7 +155,7 @@ namespace Windows.UI.Xaml
         {
             get
             {
-                if (Metadata != null && Metadata.DefaultValue != UnsetValue)
+                if (Metadata != null)
                     return Metadata.DefaultValue;
                 return PropertyType.IsValueType ? Activator.CreateInstance(PropertyType) : null;
             }
